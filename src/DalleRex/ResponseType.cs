@@ -1,0 +1,11 @@
+namespace DalleRex
+{
+    public enum ResponseType
+    {
+        Undefined,
+        Request,
+        ModuleResponse,
+        DataIndication,
+        OtherIndication
+    }
+}

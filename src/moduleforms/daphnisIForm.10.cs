@@ -1,0 +1,323 @@
+/*
+ * Sets the last test-tab controls, then ends initialization and resumes layout for every
+ * container, finishing with the panel itself.
+ */
+using ComboBox = System.Windows.Forms.ComboBox;
+using System.IO.Ports;
+using SCTerminal;
+using System.Drawing.Printing;
+using UartLibrary;
+
+
+namespace moduleforms
+{
+    public partial class daphnisIForm : UserControl
+    {
+        /// <summary>
+        /// ResumeLayout(false) defers layout, so each PerformLayout call is what actually arranges
+        /// that container.
+        /// </summary>
+        private void InitializeComponentPart7()
+        {
+            flowLayoutPanel67.Controls.Add(comboBoxDaphnisITestMSKBTProduct);
+            flowLayoutPanel67.FlowDirection = FlowDirection.TopDown;
+            flowLayoutPanel67.Location = new Point(210, 3);
+            flowLayoutPanel67.Margin = new Padding(0);
+            flowLayoutPanel67.Name = "flowLayoutPanel67";
+            flowLayoutPanel67.Size = new Size(121, 44);
+            flowLayoutPanel67.TabIndex = 47;
+            flowLayoutPanel67.WrapContents = false;
+            // 
+            // label37
+            // 
+            label37.AutoSize = true;
+            label37.Location = new Point(3, 0);
+            label37.Name = "label37";
+            label37.Size = new Size(115, 15);
+            label37.TabIndex = 25;
+            label37.Text = "Gaussian BT Product";
+            // 
+            // comboBoxDaphnisITestMSKBTProduct
+            // 
+            comboBoxDaphnisITestMSKBTProduct.BackColor = SystemColors.Window;
+            comboBoxDaphnisITestMSKBTProduct.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboBoxDaphnisITestMSKBTProduct.FormattingEnabled = true;
+            comboBoxDaphnisITestMSKBTProduct.Location = new Point(3, 18);
+            comboBoxDaphnisITestMSKBTProduct.Name = "comboBoxDaphnisITestMSKBTProduct";
+            comboBoxDaphnisITestMSKBTProduct.Size = new Size(114, 23);
+            comboBoxDaphnisITestMSKBTProduct.TabIndex = 23;
+            // 
+            // tabPage1
+            // 
+            tabPage1.AutoScroll = true;
+            tabPage1.Location = new Point(0, 0);
+            tabPage1.Name = "tabPage1";
+            tabPage1.Size = new Size(200, 100);
+            tabPage1.TabIndex = 0;
+            // 
+            // daphnisIForm
+            // 
+            AutoScaleDimensions = new SizeF(7F, 15F);
+            AutoScaleMode = AutoScaleMode.Font;
+            Controls.Add(tabControl_Daphnis1);
+            Name = "daphnisIForm";
+            Size = new Size(578, 516);
+            tabControl_Daphnis1.ResumeLayout(false);
+            tabPage_DaphnisI_General.ResumeLayout(false);
+            tabPage_DaphnisI_General.PerformLayout();
+            tableLayoutPanel1.ResumeLayout(false);
+            groupBox17.ResumeLayout(false);
+            tableLayoutPanel13.ResumeLayout(false);
+            tableLayoutPanel13.PerformLayout();
+            flowLayoutPanel69.ResumeLayout(false);
+            flowLayoutPanel69.PerformLayout();
+            flowLayoutPanel70.ResumeLayout(false);
+            flowLayoutPanel70.PerformLayout();
+            flowLayoutPanelGeneralGPIOFunction.ResumeLayout(false);
+            flowLayoutPanelGeneralGPIOFunction.PerformLayout();
+            panelGeneralGPIOValue.ResumeLayout(false);
+            flowLayoutPanel73.ResumeLayout(false);
+            flowLayoutPanel73.PerformLayout();
+            flowLayoutPanel71.ResumeLayout(false);
+            flowLayoutPanel71.PerformLayout();
+            groupBox8.ResumeLayout(false);
+            groupBox8.PerformLayout();
+            tableLayoutPanel6.ResumeLayout(false);
+            tableLayoutPanel6.PerformLayout();
+            flowLayoutPanel12.ResumeLayout(false);
+            flowLayoutPanel12.PerformLayout();
+            flowLayoutPanel15.ResumeLayout(false);
+            flowLayoutPanel15.PerformLayout();
+            flowLayoutPanel16.ResumeLayout(false);
+            flowLayoutPanel16.PerformLayout();
+            flowLayoutPanel19.ResumeLayout(false);
+            flowLayoutPanel19.PerformLayout();
+            flowLayoutPanel75.ResumeLayout(false);
+            flowLayoutPanel75.PerformLayout();
+            flowLayoutPanelDaphnisISettingValue.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisISettingValue).EndInit();
+            groupBox1.ResumeLayout(false);
+            groupBox1.PerformLayout();
+            flowLayoutPanel1.ResumeLayout(false);
+            flowLayoutPanel1.PerformLayout();
+            groupBox2.ResumeLayout(false);
+            groupBox2.PerformLayout();
+            flowLayoutPanel2.ResumeLayout(false);
+            flowLayoutPanel2.PerformLayout();
+            groupBox3.ResumeLayout(false);
+            groupBox3.PerformLayout();
+            flowLayoutPanel3.ResumeLayout(false);
+            flowLayoutPanel3.PerformLayout();
+            tabPage_Daphnis1_LoRaWAN.ResumeLayout(false);
+            tabPage_Daphnis1_LoRaWAN.PerformLayout();
+            tableLayoutPanel7.ResumeLayout(false);
+            groupBox16.ResumeLayout(false);
+            groupBox16.PerformLayout();
+            flowLayoutPanel68.ResumeLayout(false);
+            flowLayoutPanel68.PerformLayout();
+            groupBox13.ResumeLayout(false);
+            tableLayoutPanel9.ResumeLayout(false);
+            tableLayoutPanel9.PerformLayout();
+            flowLayoutPanel41.ResumeLayout(false);
+            flowLayoutPanel41.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANPGSlotValue).EndInit();
+            flowLayoutPanel40.ResumeLayout(false);
+            flowLayoutPanel40.PerformLayout();
+            flowLayoutPanel39.ResumeLayout(false);
+            flowLayoutPanel39.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANTXPowerValue).EndInit();
+            flowLayoutPanel37.ResumeLayout(false);
+            flowLayoutPanel37.PerformLayout();
+            flowLayoutPanel31.ResumeLayout(false);
+            flowLayoutPanel31.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANRX2FRValue).EndInit();
+            flowLayoutPanel32.ResumeLayout(false);
+            flowLayoutPanel32.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANRX2DRValue).EndInit();
+            flowLayoutPanel33.ResumeLayout(false);
+            flowLayoutPanel33.PerformLayout();
+            flowLayoutPanel34.ResumeLayout(false);
+            flowLayoutPanel34.PerformLayout();
+            flowLayoutPanel35.ResumeLayout(false);
+            flowLayoutPanel35.PerformLayout();
+            flowLayoutPanel36.ResumeLayout(false);
+            flowLayoutPanel36.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANDelayValue).EndInit();
+            flowLayoutPanel38.ResumeLayout(false);
+            flowLayoutPanel38.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANTXDRValue).EndInit();
+            groupBox12.ResumeLayout(false);
+            groupBox12.PerformLayout();
+            flowLayoutPanel29.ResumeLayout(false);
+            flowLayoutPanel29.PerformLayout();
+            groupBox11.ResumeLayout(false);
+            groupBox11.PerformLayout();
+            flowLayoutPanel27.ResumeLayout(false);
+            flowLayoutPanel27.PerformLayout();
+            flowLayoutPanel28.ResumeLayout(false);
+            flowLayoutPanel28.PerformLayout();
+            groupBox9.ResumeLayout(false);
+            groupBox9.PerformLayout();
+            flowLayoutPanel17.ResumeLayout(false);
+            flowLayoutPanel17.PerformLayout();
+            flowLayoutPanel20.ResumeLayout(false);
+            flowLayoutPanel20.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANPort).EndInit();
+            groupBox10.ResumeLayout(false);
+            tableLayoutPanel8.ResumeLayout(false);
+            tableLayoutPanel8.PerformLayout();
+            flowLayoutPanel25.ResumeLayout(false);
+            flowLayoutPanel25.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisILoRaWANNetID).EndInit();
+            flowLayoutPanel26.ResumeLayout(false);
+            flowLayoutPanel26.PerformLayout();
+            flowLayoutPanel21.ResumeLayout(false);
+            flowLayoutPanel21.PerformLayout();
+            flowLayoutPanel22.ResumeLayout(false);
+            flowLayoutPanel22.PerformLayout();
+            flowLayoutPanel23.ResumeLayout(false);
+            flowLayoutPanel23.PerformLayout();
+            flowLayoutPanel24.ResumeLayout(false);
+            flowLayoutPanel24.PerformLayout();
+            tabPage_DaphnisI_P2P.ResumeLayout(false);
+            tabPage_DaphnisI_P2P.PerformLayout();
+            tableLayoutPanel3.ResumeLayout(false);
+            groupBox18.ResumeLayout(false);
+            tableLayoutPanel14.ResumeLayout(false);
+            tableLayoutPanel14.PerformLayout();
+            flowLayoutPanel72.ResumeLayout(false);
+            flowLayoutPanel72.PerformLayout();
+            flowLayoutPanel74.ResumeLayout(false);
+            flowLayoutPanel74.PerformLayout();
+            flowLayoutPanelP2PGPIOFunction.ResumeLayout(false);
+            flowLayoutPanelP2PGPIOFunction.PerformLayout();
+            panelP2PGPIOValue.ResumeLayout(false);
+            flowLayoutPanel76.ResumeLayout(false);
+            flowLayoutPanel76.PerformLayout();
+            flowLayoutPanel77.ResumeLayout(false);
+            flowLayoutPanel77.PerformLayout();
+            groupBox6.ResumeLayout(false);
+            tableLayoutPanel4.ResumeLayout(false);
+            tableLayoutPanel4.PerformLayout();
+            flowLayoutPanel6.ResumeLayout(false);
+            flowLayoutPanel6.PerformLayout();
+            flowLayoutPanel9.ResumeLayout(false);
+            flowLayoutPanel9.PerformLayout();
+            flowLayoutPanelMulticastEXData.ResumeLayout(false);
+            flowLayoutPanelMulticastEXData.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownMulticastEXGrpID).EndInit();
+            flowLayoutPanelUnicastEXData.ResumeLayout(false);
+            flowLayoutPanelUnicastEXData.PerformLayout();
+            flowLayoutPanel7.ResumeLayout(false);
+            flowLayoutPanel7.PerformLayout();
+            groupBox7.ResumeLayout(false);
+            tableLayoutPanel5.ResumeLayout(false);
+            tableLayoutPanel5.PerformLayout();
+            flowLayoutPanel10.ResumeLayout(false);
+            flowLayoutPanel10.PerformLayout();
+            flowLayoutPanel8.ResumeLayout(false);
+            flowLayoutPanel8.PerformLayout();
+            flowLayoutPanel11.ResumeLayout(false);
+            flowLayoutPanel11.PerformLayout();
+            flowLayoutPanel14.ResumeLayout(false);
+            flowLayoutPanel14.PerformLayout();
+            flowLayoutPanel78.ResumeLayout(false);
+            flowLayoutPanel78.PerformLayout();
+            flowLayoutPanelP2PSettingValue.ResumeLayout(false);
+            flowLayoutPanelP2PSettingValue.PerformLayout();
+            flowLayoutPanel13.ResumeLayout(false);
+            flowLayoutPanel13.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisIP2PSettingValue).EndInit();
+            tabPage_Daphnis1_Test.ResumeLayout(false);
+            tabPage_Daphnis1_Test.PerformLayout();
+            tableLayoutPanel10.ResumeLayout(false);
+            groupBox14.ResumeLayout(false);
+            tableLayoutPanel11.ResumeLayout(false);
+            tableLayoutPanel11.PerformLayout();
+            flowLayoutPanel42.ResumeLayout(false);
+            flowLayoutPanel42.PerformLayout();
+            flowLayoutPanel43.ResumeLayout(false);
+            flowLayoutPanel43.PerformLayout();
+            flowLayoutPanelDaphnisITestPacketsNumData.ResumeLayout(false);
+            flowLayoutPanelDaphnisITestPacketsNumData.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestPacketsNumValue).EndInit();
+            flowLayoutPanelDaphnisITestFrequencyData.ResumeLayout(false);
+            flowLayoutPanelDaphnisITestFrequencyData.PerformLayout();
+            flowLayoutPanel54.ResumeLayout(false);
+            flowLayoutPanel54.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestStartFreqValue).EndInit();
+            flowLayoutPanel53.ResumeLayout(false);
+            flowLayoutPanel53.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestStopFreqValue).EndInit();
+            flowLayoutPanel45.ResumeLayout(false);
+            flowLayoutPanel45.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestDeltaFreqValue).EndInit();
+            flowLayoutPanel46.ResumeLayout(false);
+            flowLayoutPanel46.PerformLayout();
+            groupBox15.ResumeLayout(false);
+            tableLayoutPanel12.ResumeLayout(false);
+            tableLayoutPanel12.PerformLayout();
+            flowLayoutPanel62.ResumeLayout(false);
+            flowLayoutPanel62.PerformLayout();
+            flowLayoutPanel47.ResumeLayout(false);
+            flowLayoutPanel47.PerformLayout();
+            flowLayoutPanel49.ResumeLayout(false);
+            flowLayoutPanel49.PerformLayout();
+            flowLayoutPanel18.ResumeLayout(false);
+            flowLayoutPanel18.PerformLayout();
+            flowLayoutPanel61.ResumeLayout(false);
+            flowLayoutPanel61.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestFrequency).EndInit();
+            flowLayoutPanel44.ResumeLayout(false);
+            flowLayoutPanel44.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestTXPower).EndInit();
+            flowLayoutPanel56.ResumeLayout(false);
+            flowLayoutPanel56.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestPayloadLength).EndInit();
+            flowLayoutPanel66.ResumeLayout(false);
+            flowLayoutPanel66.PerformLayout();
+            flowLayoutPanel50.ResumeLayout(false);
+            flowLayoutPanel50.PerformLayout();
+            flowLayoutPanelDaphnisiTestLoRa.ResumeLayout(false);
+            flowLayoutPanelDaphnisiTestLoRa.PerformLayout();
+            flowLayoutPanel51.ResumeLayout(false);
+            flowLayoutPanel51.PerformLayout();
+            flowLayoutPanel52.ResumeLayout(false);
+            flowLayoutPanel52.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestLoRaSF).EndInit();
+            flowLayoutPanel55.ResumeLayout(false);
+            flowLayoutPanel55.PerformLayout();
+            flowLayoutPanel57.ResumeLayout(false);
+            flowLayoutPanel57.PerformLayout();
+            flowLayoutPanelDaphnisITestFSK.ResumeLayout(false);
+            flowLayoutPanelDaphnisITestFSK.PerformLayout();
+            flowLayoutPanel58.ResumeLayout(false);
+            flowLayoutPanel58.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestFSKBandwidth).EndInit();
+            flowLayoutPanel59.ResumeLayout(false);
+            flowLayoutPanel59.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestFSKDR).EndInit();
+            flowLayoutPanel48.ResumeLayout(false);
+            flowLayoutPanel48.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestFSKFreqDev).EndInit();
+            flowLayoutPanel60.ResumeLayout(false);
+            flowLayoutPanel60.PerformLayout();
+            flowLayoutPanelDaphnisITestBPSK.ResumeLayout(false);
+            flowLayoutPanelDaphnisITestBPSK.PerformLayout();
+            flowLayoutPanel64.ResumeLayout(false);
+            flowLayoutPanel64.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestBPSKDR).EndInit();
+            flowLayoutPanelDaphnisITestMSK.ResumeLayout(false);
+            flowLayoutPanelDaphnisITestMSK.PerformLayout();
+            flowLayoutPanel63.ResumeLayout(false);
+            flowLayoutPanel63.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestMSKBandwidth).EndInit();
+            flowLayoutPanel65.ResumeLayout(false);
+            flowLayoutPanel65.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)numericUpDownDaphnisITestMSKDR).EndInit();
+            flowLayoutPanel67.ResumeLayout(false);
+            flowLayoutPanel67.PerformLayout();
+            ResumeLayout(false);
+        }
+    }
+}
