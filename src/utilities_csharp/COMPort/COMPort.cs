@@ -3,7 +3,6 @@ using System.IO.Ports;
 
 using System.IO;
 using System.Runtime.CompilerServices;
-using System.Reflection.PortableExecutable;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -175,7 +174,6 @@ namespace utilities_csharp.COMPort
 
             serialport = new SerialPort(selectedComPort, baudrate, parity, databit, stopbit)
             {
-                ParityReplace = 0x00,
                 ReadTimeout = (int)read_timeout_ms,
                 Handshake = handshake
             };
@@ -185,6 +183,7 @@ namespace utilities_csharp.COMPort
                 status = "No serial port instance";
                 return COMPort_Interface_Errors.Error;
             }
+            try { serialport.ParityReplace = 0x00; } catch (NotImplementedException) { } // not in Mono
 
             try
             {
@@ -362,7 +361,7 @@ namespace utilities_csharp.COMPort
             try
             {
                 uartRxThread_iswaiting = true;
-                Thread.Sleep(-1);
+                while (IsOpen() && GetBytesToRead() == 0) Thread.Sleep(1);
 
             }
             catch (ThreadInterruptedException)

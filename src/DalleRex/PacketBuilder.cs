@@ -1,0 +1,8 @@
+namespace DalleRex
+{
+    public class PacketBuilder
+    {
+        public Func<packet> packetFunction;
+        public bool customButtonClickHandler;
+    }
+}
