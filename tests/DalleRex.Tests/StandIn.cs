@@ -8,7 +8,7 @@ namespace DalleRex.Tests
     public sealed class StandIn : IDisposable
     {
         static int next;
-        static readonly string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+        static readonly string stubs = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(SourceFile()), "../../stubs"));
         readonly Process socat, module;
         public readonly string Port;
 
@@ -23,6 +23,8 @@ namespace DalleRex.Tests
             module = Process.Start(new ProcessStartInfo("python3", $"{stubs}/standin/standin.py {far} {moduleName}") { UseShellExecute = false });
             Thread.Sleep(300);
         }
+
+        static string SourceFile([System.Runtime.CompilerServices.CallerFilePath] string path = "") => path;
 
         public void Dispose()
         {
