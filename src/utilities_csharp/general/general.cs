@@ -9,6 +9,11 @@ namespace utilities_csharp.general
             return unchecked((sbyte)value);
         }
 
+        public static void OpenInExplorer(string path)
+        {
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(path) { UseShellExecute = true });
+        }
+
         public static string GetRandomString(int length)
         {
             const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
