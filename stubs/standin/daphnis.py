@@ -1,5 +1,6 @@
 """Stand-in for Daphnis-I (AT commands): OK to every line; a P2P data request is confirmed
-(+P2PTXCONF, +P2PTXRESP) and echoed back by a peer as +P2PRXDATA."""
+(+P2PTXCONF, +P2PTXRESP) and echoed back by a peer as +P2PRXDATA; a remote GPIO request (AT+P2PGPIOR...)
+goes out by radio too and is confirmed (+P2PTXCONF, +P2PTXRESP:ACK)."""
 from frames import Lines
 
 PEER_RSSI = -40
@@ -24,6 +25,8 @@ class Daphnis1:
                     source, resp = "00:00:00:01", "SENT"
                 out += ["+P2PTXCONF:SUCCESS", "+P2PTXRESP:" + resp,
                         f"+P2PRXDATA:{source},{PEER_RSSI},{len(payload) // 2:02X},{payload}"]
+            elif name.startswith("AT+P2PGPIOR"):
+                out += ["+P2PTXCONF:SUCCESS", "+P2PTXRESP:ACK"]
         return "".join(l + "\r\n" for l in out).encode("ascii")
 
 
