@@ -499,7 +499,7 @@ namespace moduleforms {
                         break;
                     case proteus_2.userSettings.RF_BeaconFlags:
                         if (!byte.TryParse(tbProt2USparam.Text, out byte val3)) {
-                            _mainForm.outputMessage("Enter a valid scan flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
+                            _mainForm.outputMessage("Enter a valid beacon flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
                         pkt = proteus_2.getCmdBeaconFlagSetUS(val3);

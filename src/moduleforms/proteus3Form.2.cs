@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using GlobalData;
 using DalleRex;
-using utilities_csharp;
+using general = utilities_csharp.general;
 using static System.Net.Mime.MediaTypeNames;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ListView;
 
@@ -175,7 +175,7 @@ namespace moduleforms
                     case proteus_3.userSettings.RF_BeaconFlags:
                         if (!byte.TryParse(tbProt3USparam.Text, out byte parsedBeaconFlags))
                         {
-                            _mainForm.outputMessage("Enter a valid scan flag parameter", GlobalVar.MESSAGE_COLOR_WARNING); return;
+                            _mainForm.outputMessage("Enter a valid beacon flag parameter", GlobalVar.MESSAGE_COLOR_WARNING); return;
                         }
                         usPacket = proteus_3.getcmdSetUS(selectedStng, parsedBeaconFlags);
                         break;

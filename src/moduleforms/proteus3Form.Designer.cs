@@ -1,4 +1,3 @@
-using moduleClasses;
 using System.Windows.Forms;
 
 namespace moduleforms

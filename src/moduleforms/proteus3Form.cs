@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.Versioning;
-using System.Text.Json;
 using DalleRex;
 using utilities_csharp.general;
 
@@ -438,6 +437,7 @@ namespace moduleforms
                 {
                     if (!UInt16.TryParse(t_period.Text, out UInt16 intPeriod))
                     {
+                        configBlocks.RemoveRange(configBlocks.Count - 3, 3);
                         return;
                     }
                     configBlocks.Add((byte)(intPeriod % 256)); // PWM Period LSB

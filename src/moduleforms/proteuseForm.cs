@@ -696,10 +696,10 @@ namespace moduleforms
                     }
                     catch (Exception)
                     {
-                        throw new Exception("Enter a valid 6 byte long UUID (hex)");
+                        throw new Exception("Enter a valid 6 byte long MAC (hex)");
                     }
                     if (btMac.Length != 6)
-                        throw new Exception("Enter a 6 byte long UUID (hex)");
+                        throw new Exception("Enter a 6 byte long MAC (hex)");
                     cmd = DalleRex.proteus_e.getcmdSetUS(us, btMac);
                     break;
                 case DalleRex.proteus_e.userSettings.RF_SPPBaseUUID:
