@@ -162,7 +162,7 @@ namespace moduleforms
 
             string args = textBoxProSSID.Text + "," + textBoxProBSSID.Text + ","+comboBoxProSecurityType.SelectedItem?.ToString() + "," + textBoxProSecurityKey.Text;
             
-           if(comboBoxProSecurityType.SelectedIndex == 2)
+           if(comboBoxProSecurityType.SelectedIndex == 4)
             {
                 args+= "," + textBoxProSecExtUser.Text + "," + textBoxProSecUsrAnon.Text + "," + comboBoxSecurityEAPmethod.SelectedItem?.ToString();
             }
@@ -182,7 +182,7 @@ namespace moduleforms
 
             string args = textBoxProSSID.Text + "," + textBoxProBSSID.Text +","+ comboBoxProSecurityType.SelectedItem?.ToString() + "," + textBoxProSecurityKey.Text;
 
-            if (comboBoxProSecurityType.SelectedIndex == 2)
+            if (comboBoxProSecurityType.SelectedIndex == 4)
             {
                 args += "," + textBoxProSecExtUser.Text + "," + textBoxProSecUsrAnon.Text + "," + comboBoxSecurityEAPmethod.SelectedItem?.ToString();
             }

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using helperNS;
 namespace moduleforms;
 
 public partial class cordelia1Form : UserControl

@@ -4,9 +4,7 @@
  */
 using ComboBox = System.Windows.Forms.ComboBox;
 using System.IO.Ports;
-using SCTerminal;
 using System.Drawing.Printing;
-using UartLibrary;
 
 
 namespace moduleforms

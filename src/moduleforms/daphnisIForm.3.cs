@@ -11,7 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static utilities_csharp.general;
+using utilities_csharp.general;
 using static DalleRex.modules.daphnis_1_family.daphnis_1_family_base;
 
 namespace moduleforms

@@ -85,7 +85,7 @@ namespace moduleforms
                     // First stage: the command must produce one of the general command responses
                     // within TIME_OUT_MS. A failure here ends the run without a message of its
                     // own.
-                    if (_mainForm.printAndTransmitPacket(packets[i], daphnis1Obj.TIME_OUT_MS, daphnis_1_family_base.general_command_responses, out packet? responseP) != PARSE_ERROR.PARSE_SUCCESS)
+                    if (_mainForm.printAndTransmitPacket(packets[i], daphnis1Obj.TIME_OUT_MS, daphnis_1_family_base.general_command_responses, out packet? responseP) != DalleRex.DalleRex.Transmission_Errors.Success)
                     {
                         return;
                     }
@@ -100,7 +100,7 @@ namespace moduleforms
                     // Second stage: the OK only acknowledges the command. The confirmation of the
                     // radio transmit is awaited separately against the P2P confirmation responses,
                     // still timed from pktSentTime.
-                    if (_mainForm.waitForResponses(pktSentTime, daphnis_1_family_base._P2P_DATA_TX_TIME_OUT_MS, daphnis_1_family_base.p2p_txconf_command_responses, out responseP) != PARSE_ERROR.PARSE_SUCCESS)
+                    if (_mainForm.waitForResponses(pktSentTime, daphnis_1_family_base._P2P_DATA_TX_TIME_OUT_MS, daphnis_1_family_base.p2p_txconf_command_responses, out responseP) != DalleRex.DalleRex.Transmission_Errors.Success)
                     {
                         _mainForm.outputMessage("Failed to transmit packet", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                         return;
@@ -576,12 +576,12 @@ namespace moduleforms
             daphnis_1_family_base.Response? response = null;
             packet? responseP = null;
 
-            if (_mainForm.printAndTransmitPacket(_getCMD, daphnis1Obj.TIME_OUT_MS, daphnis_1_family_base.general_command_responses, out responseP) == PARSE_ERROR.PARSE_SUCCESS)
+            if (_mainForm.printAndTransmitPacket(_getCMD, daphnis1Obj.TIME_OUT_MS, daphnis_1_family_base.general_command_responses, out responseP) == DalleRex.DalleRex.Transmission_Errors.Success)
             {
                 response = daphnis_1_family_base.parseResponse(responseP!);
                 if (response is not null && response == daphnis_1_family_base.Response.OK)
                 {
-                    if (_mainForm.waitForResponses(pktSentTime, daphnis_1_family_base._P2P_DATA_TX_TIME_OUT_MS, daphnis_1_family_base.p2p_txconf_command_responses, out responseP) != PARSE_ERROR.PARSE_SUCCESS)
+                    if (_mainForm.waitForResponses(pktSentTime, daphnis_1_family_base._P2P_DATA_TX_TIME_OUT_MS, daphnis_1_family_base.p2p_txconf_command_responses, out responseP) != DalleRex.DalleRex.Transmission_Errors.Success)
                     {
                         _mainForm.outputMessage("Failed to transmit packet", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                     }

@@ -10,7 +10,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static DalleRex.GlobalData.GlobalVar;
+using static GlobalData.GlobalVar;
 using DalleRex;
 using System.Runtime.Versioning;
 using System.Text.Json;
@@ -115,14 +115,14 @@ namespace moduleforms
             packet resCMD = null;
             // Stage one: the packet is sent, and the module's answer must parse to OK. Any other
             // exit code or answer ends the exchange without printing a message here.
-            if (_mainForm.printAndTransmitPacket(pkt, daphnis1Obj.TIME_OUT_MS, daphnis_1_family_base.general_command_responses, out resCMD) == GlobalData.GlobalVar.EXIT_CODE.OK)
+            if (_mainForm.printAndTransmitPacket(pkt, daphnis1Obj.TIME_OUT_MS, daphnis_1_family_base.general_command_responses, out resCMD) == DalleRex.DalleRex.Transmission_Errors.Success)
             {
                 res = daphnis_1_family_base.parseResponse(resCMD);
                 if (res.HasValue && res == daphnis_1_family_base.Response.OK)
                 {
                     // Stage two: a wait for a transmit-confirmation response. Only a failure of
                     // the wait itself prints "Failed to transmit packet".
-                    if (_mainForm.waitForResponses(sendTime, daphnis_1_family_base._P2P_DATA_TX_TIME_OUT_MS, daphnis_1_family_base.p2p_txconf_command_responses, out resCMD) != GlobalData.GlobalVar.EXIT_CODE.OK)
+                    if (_mainForm.waitForResponses(sendTime, daphnis_1_family_base._P2P_DATA_TX_TIME_OUT_MS, daphnis_1_family_base.p2p_txconf_command_responses, out resCMD) != DalleRex.DalleRex.Transmission_Errors.Success)
                     {
                         _mainForm.outputMessage("Failed to transmit packet", MESSAGE_COLOR_WARNING);
                     }
@@ -226,7 +226,7 @@ namespace moduleforms
                     sw.Restart();
                     // Each packet gets a 5000 ms timeout. Any exit code other than OK returns from
                     // the lambda and abandons the remaining packets.
-                    if (_mainForm.printAndTransmitPacket(packets[i], 5000) != GlobalData.GlobalVar.EXIT_CODE.OK)
+                    if (_mainForm.printAndTransmitPacket(packets[i], 5000) != DalleRex.DalleRex.Transmission_Errors.Success)
                     {
                         return;
                     }
@@ -607,7 +607,7 @@ namespace moduleforms
                 case daphnis_1_family_base.Test_Modulation.MSK:
                     p = daphnis_1_family_base.getCmdSetMSKTestConfiguration((UInt32)numericUpDownDaphnisITestFrequency.Value, (byte)numericUpDownDaphnisITestTXPower.Value,
                         (UInt32)numericUpDownDaphnisITestMSKBandwidth.Value, (UInt32)numericUpDownDaphnisITestMSKDR.Value, checkBoxDaphnisITestLNA.Checked,
-                        checkBoxDaphnisITestPA.Checked, (byte)numericUpDownDaphnisITestPayloadLength.Value, (daphnis_1_family_base.FSK_MSK_BTProduct)comboBoxDaphnisITestFSKBTProduct.SelectedIndex);
+                        checkBoxDaphnisITestPA.Checked, (byte)numericUpDownDaphnisITestPayloadLength.Value, (daphnis_1_family_base.FSK_MSK_BTProduct)comboBoxDaphnisITestMSKBTProduct.SelectedIndex);
                     break;
 
                 // An unrecognised modulation index builds the FSK configuration.

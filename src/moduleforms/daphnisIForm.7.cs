@@ -1,8 +1,6 @@
 /*
  * Lays out each setting's get button, value field and set button as one row.
  */
-using modulecommands;
-using modules;
 using DalleRex;
 
 namespace moduleforms;

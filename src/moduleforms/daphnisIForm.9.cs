@@ -5,7 +5,6 @@ using System;
 using System.Drawing;
 using System.Runtime;
 using System.Windows.Forms;
-using RFID.VarsIndep;
 using System.Runtime.Versioning;
 
 namespace moduleforms

@@ -18,6 +18,7 @@ namespace moduleforms
     [SupportedOSPlatform("windows")]
     public partial class daphnisIForm : UserControl
     {
+#if false // repeats the limit tables of daphnisIForm.3.Designer.cs, which the build takes
         /// <summary>
         /// Holds bounds for the two general settings that have an entry, and no other
         /// General_Setting key is present. Reading a missing key through the dictionary indexer
@@ -53,6 +54,7 @@ namespace moduleforms
         /// control validates.
         /// </summary>
         static readonly decimal SETTING_NUMERIC_MAX_VALUE = 8388607;
+#endif
         /// <summary>
         /// Maps each Button instance to a PacketBuilder. Button keeps Object's reference equality,
         /// so two distinct buttons never share an entry even with identical text. Add with a button
@@ -81,10 +83,12 @@ namespace moduleforms
         /// </summary>
         public DalleRex.modules.daphnis_1_family.daphnis_1_family_base daphnis1Obj { get { return _daphnis1Obj; } set { _daphnis1Obj = value; } }
 
+#if false // repeats components of daphnisIForm.Designer.cs, which the build takes
         /// <summary> 
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+#endif
         /// <summary>
         /// Switching pages in a TabControl neither clears nor resets the controls on hidden pages,
         /// so values entered on one tab are still there when the user returns to it.

@@ -87,6 +87,7 @@ namespace moduleforms
                 _metisEobj = new DalleRex.modules.metis_E(_mainForm.handle_received_packet);
             }
 
+            comboBoxwMBusMode.Items.Clear();
             //fill combobox with metis wmbus modes
             for (int i = 0; i < DalleRex.modules.metis_E.wmBusTxModes.Length; i++)
             {
