@@ -538,10 +538,10 @@ namespace moduleforms
 
                 case 2: // DIS
                     {
-                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280018"); // create DIS
+                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280A18"); // create DIS
                         _mainForm.printAndTransmitPacket(x);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328200300052A"); // create Firmware Revision String
+                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328200300262A"); // create Firmware Revision String
                         _mainForm.printAndTransmitPacket(x);
                         x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0004, data: ""); // Create the Firmware Revision String char
                         _mainForm.printAndTransmitPacket(x);
@@ -553,10 +553,10 @@ namespace moduleforms
                     break;
                 case 3: // BAS
                     {
-                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280418"); // create BAS
+                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280F18"); // create BAS
                         _mainForm.printAndTransmitPacket(x);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328021800072A"); // create battery level
+                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328021800192A"); // create battery level
                         _mainForm.printAndTransmitPacket(x);
                         x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0001, data: ""); // Create the battery level char
                         _mainForm.printAndTransmitPacket(x);

@@ -6,7 +6,6 @@ using DalleRex;
 namespace moduleforms
 {
     using DalleRex;
-    using skollsys;
     using System.Diagnostics;
     using System.Linq;
     using System.Threading;

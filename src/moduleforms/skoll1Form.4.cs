@@ -103,7 +103,7 @@ namespace moduleforms
             // passes.
             if ((_connectionScanWindow > _connectionScanInterval) || (_connectionScanWindow < 2.5))
             {
-                throw new Exception("Scan window value must be greater than Scan Interval");
+                throw new Exception("Scan window value must not be greater than Scan Interval");
             }
             UInt16 scanWindow = (UInt16)(_connectionScanWindow / 0.625);
 
@@ -282,7 +282,7 @@ namespace moduleforms
             }
             if ((_connectionScanWindow > _connectionScanInterval) || (_connectionScanWindow < 2.5))
             {
-                throw new Exception("Scan window value must be greater than Scan Interval");
+                throw new Exception("Scan window value must not be greater than Scan Interval");
             }
             UInt16 scanWindow = (UInt16)(_connectionScanWindow / 0.625);
 

@@ -67,7 +67,7 @@ namespace moduleforms
                 { buttonSkoll1GATTsValidateDB, new PacketBuilder { packetFunction = cmdSkoll1GATTsValidateDB } },
                 { buttonSkoll1_GATTc_ConfirmIndication_Controls_ConfirmIndication, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_ConfirmIndication_Controls_ConfirmIndication } },
                 { buttonSkoll1_GATTc_Discover_Controls_DiscoverCharacteristics, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_Discover_Controls_DiscoverCharacteristics } },
-                { buttonSkoll1_GATTc_Discover_Controls_DiscoverDescriptors, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_Discover_Controls_DiscoverCharacteristics } },
+                { buttonSkoll1_GATTc_Discover_Controls_DiscoverDescriptors, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_Discover_Controls_DiscoverDescriptors } },
                 { buttonSkoll1_GATTc_Discover_Controls_DiscoverServices, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_Discover_Controls_DiscoverServices } },
                 { buttonSkoll1_GATTc_GetSetParameters_Controls_GetParameters, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_GetSetParameters_Controls_GetParameters } },
                 { buttonSkoll1_GATTc_GetSetParameters_Controls_SetParameters, new PacketBuilder { packetFunction = cmdSkoll1_GATTc_GetSetParameters_Controls_SetParameters } },

@@ -15,6 +15,7 @@ namespace moduleforms
 
         private Dictionary<Button, DalleRex.PacketBuilder> buttonPacketBuilder = [];
 
+#if SKOLL1FORM_UNUSED // out of the build: a second constructor (skoll1Form.Designer.cs builds the buttons' packet table) and methods nothing calls, using controls declared nowhere
         public skoll1Form()
         {
             System.Diagnostics.Debug.WriteLine("skoll1Form: Constructor entered");
@@ -348,6 +349,7 @@ namespace moduleforms
             buttonSkoll1TransmitTransparent.Enabled = foundSkoll1;
             buttonSkoll1SwitchMode.Enabled = foundSkoll1;
         }
+#endif
 
         private IContainer components;
         private GroupBox groupBox7;
