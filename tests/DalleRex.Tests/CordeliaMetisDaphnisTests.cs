@@ -131,6 +131,18 @@ namespace DalleRex.Tests
             link.Send(metis_E.getCmdGet(true, metis_E.userSettings.txPower));
             Assert.Equal(new byte[] { 0x00, (byte)metis_E.userSettings.txPower, 2 }, Frame(link.Next(), ResponseType.ModuleResponse).Payload);
         }
+
+        [Fact]
+        public void Metis_parser_sorts_other_frames_and_waits_for_the_rest_of_a_split_one()
+        {
+            var got = new List<ResponseType>();
+            var module = new metis_E((p, t) => { got.Add(t); return true; });
+            byte[] ind = new BellaVik_One(0x85, new byte[] { 1 }).getByteArray();
+            module.processRxBytesfunc(metis_E.getCmdReset().getByteArray().Concat(ind.Take(2)).ToArray());
+            Assert.Equal(new[] { ResponseType.Request }, got.ToArray());
+            module.processRxBytesfunc(ind.Skip(2).ToArray());
+            Assert.Equal(new[] { ResponseType.Request, ResponseType.OtherIndication }, got.ToArray());
+        }
         #endregion
 
         #region Daphnis-I
