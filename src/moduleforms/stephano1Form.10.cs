@@ -8,10 +8,8 @@ using System.Collections.Concurrent;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.Versioning;
-using WatchEasyTerminalApp.Forms;
 using System.IO.Ports;
 using System.Threading;
-using System.Text.Json;
 
 namespace moduleforms{
     #region Stephano1 LE

@@ -1,14 +1,6 @@
-using GetUARTCfg;
 using System;
-using System.Text.Json;
 using System.Windows.Forms;
-using ToggleSwitchControl;
 using DalleRex;
-using WE_bluetoothLE;
-using WE_http;
-using WE_mqtt;
-using WE_Socket;
-using WE_tcpip;
 
 namespace moduleforms
 {

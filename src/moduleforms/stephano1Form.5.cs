@@ -341,7 +341,7 @@ namespace moduleforms
             }
 
             return stephano_1.getCmdMQTT_SetSubscribe(linkID,
-                                                    textBoxStephano1MQTTSubscribeTopic.Text, (byte)comboBoxStephano1MQTTPublishQOS.SelectedIndex);
+                                                    textBoxStephano1MQTTSubscribeTopic.Text, (byte)comboBoxStephano1MQTTSubscribeQOS.SelectedIndex);
         }
 
         private packet cmdStephano1MQTTUnsubscribe()
@@ -420,7 +420,7 @@ namespace moduleforms
             packet rxBuf;
             _mainForm.printAndTransmitPacket(cmd, out rxBuf);
 
-            if (TimeOutCode.OK != _mainForm.waitForResponses(DateTime.Now.AddSeconds(-5), stephano1Obj.TIME_OUT_MS, null, out rxBuf))
+            if (DalleRex.DalleRex.Transmission_Errors.Success != _mainForm.waitForResponses(DateTime.Now.AddSeconds(-5), stephano1Obj.TIME_OUT_MS, null, out rxBuf))
             {
                 _mainForm.outputMessage(comboBoxStephanoIDownloadMFGType.SelectedItem.ToString() + " can't be downloaded", GlobalVar.MESSAGE_COLOR_WARNING);
                 return;

@@ -12,22 +12,11 @@ using static System.Windows.Forms.DataFormats;
 using System.Security.Policy;
 using System.Collections.Concurrent;
 using System.Net.Mail;
-using gfoidl;
-using glocenter;
 using System.Media;
-using System.Windows.Media;
-using Microsoft.VisualBasic.ApplicationServices;
 using Application = System.Windows.Forms.Application;
-using System.Text.Json;
 using Color = System.Drawing.Color;
-using AForge.Video.DirectShow;
 using System.Threading;
-using AForge.Video;
-using System.Text.Json.Nodes;
 using System.Net.Sockets;
-using System.Diagnostics.Metrics;
-using Microsoft.CodeAnalysis.CSharp.Syntax;
-using ObraLio;
 
 namespace moduleforms
 {

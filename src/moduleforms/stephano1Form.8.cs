@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
-using System.Text.Json;
 using System.Threading;
 using System.Windows.Forms;
 

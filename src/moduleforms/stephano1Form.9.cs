@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Drawing.Drawing2D;
-using moduleenums;
 using System.Runtime.Versioning;
 
 namespace moduleforms
@@ -18,89 +17,6 @@ namespace moduleforms
     public partial class stephano1Form : UserControl
     {
 
-        // Bluetooth LE
-        GroupBox groupBox29;
-        TextBox textBoxStephano1BLEName;
-        Label label57;
-        Button buttonStephano1BLESetName;
-        Button buttonStephano1BLEGetName;
-        /// <summary>
-        /// MaxLength 17 fits exactly six colon-separated hex pairs, as in the default address. The
-        /// peer address box allows 19 characters.
-        /// </summary>
-        TextBox textBoxStephano1BLERandomaddress;
-        Label label52;
-        Label label51;
-        ComboBox comboBoxStephano1BLEAddresstype;
-        Button buttonStephano1BLESetAddress;
-        Button buttonStephano1BLEGetAddress;
-        Label label50;
-        ComboBox comboBoxStephano1BLEMode;
-        Button buttonStephano1BLESetMode;
-        Button buttonStephano1BLEGetMode;
-        GroupBox groupBox28;
-        Label label176;
-        /// <summary>
-        /// Both phy lists number their items from 1, so the item at index 0 reads 1 and "3 - Coded"
-        /// sits at index 2.
-        /// </summary>
-        ComboBox comboBoxStephano1BLEAdvertisingSecondaryPhy;
-        Label label141;
-        ComboBox comboBoxStephano1BLEAdvertisingPrimaryPhy;
-        TextBox textBoxStephano1BLEAdvertisingPeerAddress;
-        Label label65;
-        /// <summary>
-        /// Both interval boxes take at most five characters, so at most 99999 if only digits are
-        /// entered. Their defaults are 20 and 100, labelled in milliseconds.
-        /// </summary>
-        TextBox textBoxStephano1BLEAdvertisingMaxInterval;
-        Label label64;
-        TextBox textBoxStephano1BLEAdvertisingMinInterval;
-        Label label63;
-        Label label62;
-        ComboBox comboBoxStephano1BLEAdvertisingPeerAddressType;
-        Label label61;
-        ComboBox comboBoxStephano1BLEAdvertisingType;
-        Label label60;
-        ComboBox comboBoxStephano1BLEAdvertisingFilterPolicy;
-        ComboBox comboBoxStephano1BLEAdvertisingChannelMap;
-        Label label58;
-        Button buttonStephano1BLEGenerateAdvertisingContent;
-        Label label59;
-        /// <summary>
-        /// The scan response and advertising boxes hold hex text. MaxLength 62 allows 31 bytes at
-        /// two characters per byte.
-        /// </summary>
-        TextBox textBoxStephano1BLEScanresponsedata;
-        ComboBox comboBoxStephano1BLEAdvertisingAddresstype;
-        Button buttonStephano1BLESetScanresponsedata;
-        Button buttonStephano1BLESetAdvertisingParams;
-        Button buttonStephano1BLEGetAdvertisingParams;
-        TextBox textBoxStephano1BLEAdvertisingdata;
-        Button buttonStephano1BLEStopadvertising;
-        Button buttonStephano1BLESetAdvertisingdata;
-        Button buttonStephano1BLEStartadvertising;
-        TabPage tabPage_Stephano1_BLE_connection_pairing;
-        GroupBox groupBox34;
-        TextBox textBoxStephano1BLEPairingKey;
-        Button buttonStephano1BLEPairingSetKey;
-        Button buttonStephano1BLEPairingGetKey;
-        Button buttonStephano1BLEPairingClearBonds;
-        TextBox textBoxStephano1BLEPairingBondID;
-        Button buttonStephano1BLEPairingGetBonds;
-        TextBox textBoxStephano1BLEPairingReplykey;
-        Button buttonStephano1BLEPairingReplyKey;
-        TextBox textBoxStephano1BLEPairingConnectionID;
-        Label label92;
-        ComboBox comboBoxStephano1BLEPairingConfirm;
-        Button buttonStephano1BLEPairingConfirm;
-        ComboBox comboBoxStephano1BLEPairingRespond;
-        Button buttonStephano1BLEPairingRespond;
-        ComboBox comboBoxStephano1BLEPairingEncrypt;
-        Button buttonStephano1BLEPairingEncrypt;
-        ComboBox comboBoxStephano1BLEPairingIOCapabilities;
-        ComboBox comboBoxStephano1BLEPairingAuthrequest;
-        Label label91;
 
         /// <summary>
         /// Buttons get TabStop false, so Tab moves only between the input controls, in the order of

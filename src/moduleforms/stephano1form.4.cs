@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using utilities_csharp.general.ClassRelated;
 using DalleRex;
 
 namespace moduleforms
@@ -110,7 +109,7 @@ namespace moduleforms
                 for (int i = 1; i <= _payload.Count(); i++)
                 {
                     _stopwatch.Restart();
-                    _toSend = stephano_1.getCmdBLE_Central_WriteCharacteristics(_ID, _srv_index, _char_index, _desc_index, (ushort)_payload[0].Length);
+                    _toSend = stephano_1.getCmdBLE_Central_WriteCharacteristics(_ID, _srv_index, _char_index, _desc_index, (ushort)_payload[i - 1].Length);
                     _mainForm.printAndTransmitPacket(_toSend, 5000, new byte[] { 0x3E, 0x0D, 0x0A }, out packet _response); // ">"
                     if (">" == _response.getString().Replace("\r", "").Replace("\n", ""))
                     {
@@ -280,7 +279,7 @@ namespace moduleforms
                 for (int i = 1; i <= _payload.Count(); i++)
                 {
                     _stopwatch.Restart();
-                    _toSend = stephano_1.getCmdBLE_Peripheral_NotifyClient(_ID, _srv_index, _char_index, (ushort)_payload[0].Length);
+                    _toSend = stephano_1.getCmdBLE_Peripheral_NotifyClient(_ID, _srv_index, _char_index, (ushort)_payload[i - 1].Length);
                     _mainForm.printAndTransmitPacket(_toSend, 5000, new byte[] { 0x3E, 0x0D, 0x0A }, out packet _response); // ">"
                     if (">" == _response.getString().Replace("\r", "").Replace("\n", ""))
                     {
@@ -364,7 +363,7 @@ namespace moduleforms
                 for (int i = 1; i <= _payload.Count(); i++)
                 {
                     _stopwatch.Restart();
-                    _toSend = stephano_1.getCmdBLE_Peripheral_IndicateClient(_ID, _srv_index, _char_index, (ushort)_payload[0].Length);
+                    _toSend = stephano_1.getCmdBLE_Peripheral_IndicateClient(_ID, _srv_index, _char_index, (ushort)_payload[i - 1].Length);
                     _mainForm.printAndTransmitPacket(_toSend, 5000, new byte[] { 0x3E, 0x0D, 0x0A }, out packet _response); // ">"
                     if (">" == _response.getString().Replace("\r", "").Replace("\n", ""))
                     {
@@ -474,7 +473,7 @@ namespace moduleforms
                 for (int i = 1; i <= _payload.Count(); i++)
                 {
                     _stopwatch.Restart();
-                    _toSend = stephano_1.getCmdBLE_Peripheral_SetCharacteristic(_srv_index, _char_index, _desc_index, (ushort)_payload[0].Length);
+                    _toSend = stephano_1.getCmdBLE_Peripheral_SetCharacteristic(_srv_index, _char_index, _desc_index, (ushort)_payload[i - 1].Length);
                     _mainForm.printAndTransmitPacket(_toSend, 5000, new byte[] { 0x3E, 0x0D, 0x0A }, out packet _response); // ">"
                     if (">" == _response.getString().Replace("\r", "").Replace("\n", ""))
                     {
