@@ -10,13 +10,14 @@ namespace DalleRex.Tests
         static int next;
         static readonly string stubs = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(SourceFile()), "../../stubs"));
         readonly Process socat, module;
+        readonly string far;
         public readonly string Port;
 
         public StandIn(string moduleName)
         {
             int n = Interlocked.Increment(ref next);
-            Port = $"/dev/ttyUSB9{n}{Process.GetCurrentProcess().Id % 1000}";
-            string far = $"/tmp/standin-{n}-{Process.GetCurrentProcess().Id}";
+            Port = $"/dev/ttyUSB9-{Process.GetCurrentProcess().Id}-{n}";
+            far = $"/tmp/standin-{Process.GetCurrentProcess().Id}-{n}";
             socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link={far}") { UseShellExecute = false });
             for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(far)); i++)
                 Thread.Sleep(50);
@@ -30,6 +31,8 @@ namespace DalleRex.Tests
         {
             foreach (var p in new[] { module, socat })
                 try { p.Kill(); p.WaitForExit(2000); } catch { }
+            File.Delete(Port);
+            File.Delete(far);
         }
     }
 
