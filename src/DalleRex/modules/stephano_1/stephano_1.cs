@@ -480,7 +480,8 @@ namespace DalleRex
         {
             string line = str.TrimEnd('\r', '\n');
 
-            if (line.StartsWith("AT"))
+            // the echo of a command (a version line also starts with "AT")
+            if (line == "AT" || line.StartsWith("AT+") || line.StartsWith("ATE"))
                 return ResponseType.Request;
 
             if (line == "OK" || line == "ERROR" || line == "SEND OK" || line == "SEND FAIL" || line == "FAIL")
