@@ -207,8 +207,7 @@ namespace moduleforms
                 return;
             }
 
-            // Only the first payload's length is checked, and that same length is passed for every
-            // packet in the loop.
+            // Only the first payload's length is checked.
             if (payload[0].Length < telesto2Obj.MIN_PAYLOAD_LENGTH || payload[0].Length > telesto2Obj.MAX_PAYLOAD_LENGTH)
             {
                 _mainForm.outputMessage("Enter valid packet length", GlobalVar.MESSAGE_COLOR_WARNING);
@@ -226,7 +225,7 @@ namespace moduleforms
                 for (int i = 1; i <= payload.Count(); i++)
                 {
                     timer.Restart();
-                    toSend = DalleRex.telesto_2.getCmdDataReq(payload[i - 1], (byte)payload[0].Length);
+                    toSend = DalleRex.telesto_2.getCmdDataReq(payload[i - 1], (byte)payload[i - 1].Length);
                     var error = _mainForm.printAndTransmitPacket(toSend);
                     timer.Stop();
                     // An Error result ends the run, so none of the remaining packets are sent.
@@ -315,7 +314,7 @@ namespace moduleforms
                 for (int i = 1; i <= payload.Count(); i++)
                 {
                     timer.Restart();
-                    toSend = DalleRex.telesto_2.getCmdDatExReq(payload[i - 1], (byte)payload[0].Length, CHANNEL, ADDRMODE, NET_ID, DESTADDR);
+                    toSend = DalleRex.telesto_2.getCmdDatExReq(payload[i - 1], (byte)payload[i - 1].Length, CHANNEL, ADDRMODE, NET_ID, DESTADDR);
                     // This overload also takes the module timeout and the confirmation command.
                     // Its out value is discarded, so only the returned status decides whether the
                     // loop continues.

@@ -858,11 +858,12 @@ namespace moduleforms
         private void buttonThebe2CmdDataReq_Click(object sender, EventArgs e)
         {
             List<DalleRex.packet> packets;
+            uint pktInterval;
             try
             {
                 // Reads the pause between packets and the list of payloads from the main form's
                 // transmission fields.
-                _mainForm.DataTransmission_GetFieldContent(out uint pktInterval, out List<byte[]> payloads);
+                _mainForm.DataTransmission_GetFieldContent(out pktInterval, out List<byte[]> payloads);
                 if (payloads[0].Length < thebe2Obj.MIN_PAYLOAD_LENGTH || payloads[0].Length > thebe2Obj.MAX_PAYLOAD_LENGTH)
                 {
                     throw new Exception("Enter valid packet length");

@@ -381,7 +381,8 @@ namespace moduleforms
                         }
                         buttonThy1USSet.Enabled = false;
                         buttonThy1USGet.Enabled = false;
-                        throw new Exception("This setting is not supported by Thyone-I");
+                        _mainForm.outputMessage("This setting is not supported by Thyone-I", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
+                        break;
 
 
                     case thyone_1.userSettings.RF_TX_POWER:

@@ -379,7 +379,7 @@ namespace moduleforms
                 {
                     if (!UInt16.TryParse(t_period.Text, out UInt16 period))
                     {
-                        return;
+                        throw new Exception("Enter valid PWM period (0-65535)");
                     }
                     configBlocks.Add((byte)(period % 256));
                     configBlocks.Add((byte)(period / 256));
@@ -697,7 +697,7 @@ namespace moduleforms
                 {
                     sw.Restart();
                     // new payload for each request
-                    toSend = thyone_1.getCmdBroadcastData(payload[i - 1], (ushort)payload[0].Length);
+                    toSend = thyone_1.getCmdBroadcastData(payload[i - 1], (ushort)payload[i - 1].Length);
 
                     // transmit and receive ack
                     packet pkt_temp;

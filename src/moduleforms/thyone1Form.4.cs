@@ -14,7 +14,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using utilities_csharp.serialization;
 using utilities_csharp.general;
 using GlobalData;
 
@@ -42,8 +41,7 @@ namespace moduleforms
         return;
       }
 
-      // Only the first payload's length is checked. The loop below also passes that same length
-      // for every payload it sends.
+      // Only the first payload's length is checked.
       if (payload[0].Length < thyone1Obj.MIN_PAYLOAD_LENGTH || payload[0].Length > thyone1Obj.MAX_PAYLOAD_LENGTH)
       {
         _mainForm.outputMessage("Enter valid packet length", GlobalVar.MESSAGE_COLOR_WARNING);
@@ -61,7 +59,7 @@ namespace moduleforms
           // The stopwatch is restarted for each iteration, so it times only this payload's build,
           // send and wait.
           Tx_Interval_sw.Restart();
-          toSend = DalleRex.thyone_1.getCmdUnicastData(payload[i - 1], (UInt16)payload[0].Length);
+          toSend = DalleRex.thyone_1.getCmdUnicastData(payload[i - 1], (UInt16)payload[i - 1].Length);
           DalleRex.DalleRex.Transmission_Errors transmissionError;
           DalleRex.packet response = null;
           // Each call waits up to TIME_OUT_MS for a response. Only the error result is used, not
@@ -161,7 +159,7 @@ namespace moduleforms
           Tx_Interval_sw.Restart();
 
           // The same destination bytes are reused for every payload in the list.
-          toSend = DalleRex.thyone_1.getCmdUnicastDataEx(payload[i - 1], (UInt16)payload[0].Length, destAddr);
+          toSend = DalleRex.thyone_1.getCmdUnicastDataEx(payload[i - 1], (UInt16)payload[i - 1].Length, destAddr);
           DalleRex.DalleRex.Transmission_Errors transmissionError;
           DalleRex.packet response = null;
           transmissionError = _mainForm.printAndTransmitPacket(toSend, _thyone1Obj.TIME_OUT_MS, 0xC4, out response);
@@ -234,7 +232,7 @@ namespace moduleforms
         {
           Tx_Interval_sw.Restart();
 
-          toSend = DalleRex.thyone_1.getCmdMulticastData(payload[i - 1], (UInt16)payload[0].Length);
+          toSend = DalleRex.thyone_1.getCmdMulticastData(payload[i - 1], (UInt16)payload[i - 1].Length);
           DalleRex.DalleRex.Transmission_Errors transmissionError;
           DalleRex.packet response = null;
           transmissionError = _mainForm.printAndTransmitPacket(toSend, _thyone1Obj.TIME_OUT_MS, 0xC4, out response);
@@ -325,7 +323,7 @@ namespace moduleforms
           Tx_Interval_sw.Restart();
 
           // The group byte is parsed once before the loop and then reused for each packet.
-          toSend = DalleRex.thyone_1.getCmdMulticastDataEx(payload[i - 1], (UInt16)payload[0].Length, grpAddr[0]);
+          toSend = DalleRex.thyone_1.getCmdMulticastDataEx(payload[i - 1], (UInt16)payload[i - 1].Length, grpAddr[0]);
           DalleRex.DalleRex.Transmission_Errors transmissionError;
           DalleRex.packet response = null;
           transmissionError = _mainForm.printAndTransmitPacket(toSend, _thyone1Obj.TIME_OUT_MS, 0xC4, out response);

@@ -468,8 +468,7 @@ namespace moduleforms
             // Payload check
             if (payload[0].Length < tritonObj.MIN_PAYLOAD_LENGTH || payload[0].Length > tritonObj.MAX_PAYLOAD_LENGTH)
             {
-                // Only the first payload is checked against the triton_1 limits, and its length is
-                // also the length byte sent with every later packet.
+                // Only the first payload is checked against the triton_1 limits.
                 _mainForm.outputMessage("Enter valid packet length", GlobalVar.MESSAGE_COLOR_WARNING);
                 return;
             }
@@ -478,7 +477,7 @@ namespace moduleforms
             if (!byte.TryParse(tbTriDataDestAddr.Text, out addr))
             {
                 // The destination address accepts any value from 0 to 255, including 255.
-                _mainForm.outputMessage("Enter valid source address (0 - 255)", GlobalVar.MESSAGE_COLOR_WARNING);
+                _mainForm.outputMessage("Enter valid destination address (0 - 255)", GlobalVar.MESSAGE_COLOR_WARNING);
                 return;
             }
 
@@ -498,7 +497,7 @@ namespace moduleforms
 
                     // The stopwatch times only the build and transmit, so its reading can be
                     // subtracted from the requested spacing.
-                    TxErrors = _mainForm.printAndTransmitPacket(DalleRex.triton_1.getCmdDataReq(addr, payload[c - 1], (byte)payload[0].Length));
+                    TxErrors = _mainForm.printAndTransmitPacket(DalleRex.triton_1.getCmdDataReq(addr, payload[c - 1], (byte)payload[c - 1].Length));
 
                     timer.Stop();
 
