@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace DalleRex;
 
@@ -437,7 +436,7 @@ public partial class DalleRex : Form
                 activeModule_interface = thyone1Form1.thyone1Obj;
                 break;
             case WirelessModules.Daphnis_1:
-                daphnisIForm1.daphnis1Obj ??= new(handle_received_packet);
+                daphnisIForm1.daphnis1Obj ??= new global::DalleRex.modules.daphnis_1_family.daphnis_1(handle_received_packet);
 
                 activeModule_interface = daphnisIForm1.daphnis1Obj;
                 break;

@@ -19,7 +19,7 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static DalleRex.GlobalData;
+using GlobalData;
 
 namespace DalleRex
 {

@@ -10,7 +10,7 @@ using DalleRex.modules.daphnis_1_family;
 using utilities_csharp;
 using utilities_csharp.general;
 
-using static DalleRex.GlobalData.GlobalVar;
+using static GlobalData.GlobalVar;
 
 namespace DalleRex
 {
@@ -186,7 +186,7 @@ namespace DalleRex
           Response = daphnis_1_family_base.parseResponse(Ack_packet);
           if (!Response.HasValue)
           { outputMessage("Error sending initial data packet", MESSAGE_COLOR_ERROR); break; }
-          if (!(Response.HasValue && (Response == daphnis_1_family_base.Response.P2PDATA_Unack_Success || Response == daphnis_1_family_base.Response.P2PDATA_Ack_Success)))
+          if (!(Response.HasValue && (Response == daphnis_1_family_base.Response.TXRESP_Sent || Response == daphnis_1_family_base.Response.TXRESP_Ack)))
           { outputMessage("Error sending initial data packet", MESSAGE_COLOR_ERROR); break; }
 
           break;
@@ -294,7 +294,7 @@ namespace DalleRex
               Response = daphnis_1_family_base.parseResponse(Ack_packet);
               if (!Response.HasValue)
               { outputMessage("Error sending initial data packet", MESSAGE_COLOR_ERROR); break; }
-              if (!(Response.HasValue && (Response == daphnis_1_family_base.Response.P2PDATA_Unack_Success || Response == daphnis_1_family_base.Response.P2PDATA_Ack_Success)))
+              if (!(Response.HasValue && (Response == daphnis_1_family_base.Response.TXRESP_Sent || Response == daphnis_1_family_base.Response.TXRESP_Ack)))
               { outputMessage("Error sending initial data packet", MESSAGE_COLOR_ERROR); break; }
               break;
 
@@ -541,7 +541,7 @@ namespace DalleRex
                 Response = daphnis_1_family_base.parseResponse(Ack_packet);
                 if (!Response.HasValue)
                 { outputMessage("Error sending initial data packet", MESSAGE_COLOR_ERROR); break; }
-                if (!(Response.HasValue && (Response == daphnis_1_family_base.Response.P2PDATA_Unack_Success || Response == daphnis_1_family_base.Response.P2PDATA_Ack_Success)))
+                if (!(Response.HasValue && (Response == daphnis_1_family_base.Response.TXRESP_Sent || Response == daphnis_1_family_base.Response.TXRESP_Ack)))
                 { outputMessage("Error sending initial data packet", MESSAGE_COLOR_ERROR); break; }
 
                 break;

@@ -3,11 +3,8 @@ using System.Collections.Concurrent;
 using System.Drawing;
 using System.Windows.Forms;
 using GlobalData;
-using util;
-using drivers;
 using utilities_csharp;
 using System.Runtime.Versioning;
-using static System.Net.Mime.MediaTypeNames;
 using System.Threading;
 
 namespace DalleRex {

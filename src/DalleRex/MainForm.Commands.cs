@@ -417,9 +417,8 @@ namespace DalleRex
 
         private void buttonThalRTSetChannel_Click(object sender, EventArgs e)
         {
-            // The selected list position is cast directly to the channel byte. With no selection,
-            // SelectedIndex is -1, and the cast turns it into 255.
-            byte channel = (byte)cbThalRTChannel.SelectedIndex;
+            // The list starts at rfChannelStartIndex, so the channel is that start plus the position.
+            byte channel = (byte)(thalassa_1.rfChannelStartIndex + cbThalRTChannel.SelectedIndex);
             printAndTransmitPacket(thalassa_1.getRTSetChannel(channel));
         }
 
@@ -1172,6 +1171,216 @@ namespace DalleRex
             }
 
             printAndTransmitPacket(titania_1.getRTSetDestAddr(destAddr));
+        }
+
+        /// <summary>
+        /// Applies the same enabling rules as the other mode handlers to the Titania data boxes.
+        /// </summary>
+        private void cbTitaDataAddrMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            switch (cbTitaDataAddrMode.SelectedIndex)
+            {
+                case 0:
+                    {
+                        tbTitaDataDestAddr.Enabled = false;
+                        tbTitaDataNetID.Enabled = false;
+                        break;
+                    }
+
+                case 1:
+                    {
+                        tbTitaDataDestAddr.Enabled = true;
+                        tbTitaDataNetID.Enabled = false;
+
+                        break;
+                    }
+
+                case 2:
+                    {
+                        tbTitaDataDestAddr.Enabled = true;
+                        tbTitaDataNetID.Enabled = true;
+                        break;
+                    }
+
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Performs a paced plain data request with the Titania builder, checking only the first
+        /// payload's length against titaniaObj's limits.
+        /// </summary>
+        private async void buttonTitaCmdDataReq_Click(object sender, EventArgs e)
+        {
+            uint pktInterval;
+            List<byte[]> payload;
+            packet toSend = null;
+
+            try
+            {
+                DataTransmission_GetFieldContent(out pktInterval, out payload);
+            }
+            catch (System.Exception except)
+            {
+                outputMessage(except.Message, GlobalVar.MESSAGE_COLOR_WARNING);
+                return;
+            }
+
+            if (payload[0].Length < titaniaObj.MIN_PAYLOAD_LENGTH || payload[0].Length > titaniaObj.MAX_PAYLOAD_LENGTH)
+            {
+                outputMessage("Enter valid packet length", GlobalVar.MESSAGE_COLOR_WARNING);
+                return;
+            }
+
+            // Runs on a worker thread, stops at the first Error, and sleeps the interval minus the
+            // send time between packets.
+            await Task.Run(() =>
+            {
+                Stopwatch st = new Stopwatch();
+
+                WaitCursorSet(true);
+
+                for (int pktCounter = 1; pktCounter <= payload.Count(); pktCounter++)
+                {
+                    st.Restart();
+
+                    toSend = titania_1.getCmdDataReq(payload[pktCounter - 1], (byte)payload[0].Length);
+
+                    Transmission_Errors res = printAndTransmitPacket(toSend);
+
+                    st.Stop();
+
+                    if (Transmission_Errors.Error == res)
+                    {
+                        break;
+                    }
+
+                    if (payload.Count() != pktCounter)
+                    {
+                        Thread.Sleep(Math.Max((int)pktInterval - (int)st.ElapsedMilliseconds, 0));
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Performs an extended data request with the Titania builder, following the same steps as
+        /// the Thalassa version.
+        /// </summary>
+        private async void buttonTitaCmdDataExReq_Click(object sender, EventArgs e)
+        {
+            uint pktInterval;
+            List<byte[]> payload;
+            packet toSend = null;
+
+            try
+            {
+                DataTransmission_GetFieldContent(out pktInterval, out payload);
+            }
+            catch (System.Exception except)
+            {
+                outputMessage(except.Message, GlobalVar.MESSAGE_COLOR_WARNING);
+                return;
+            }
+
+            if (payload[0].Length < titaniaObj.MIN_PAYLOAD_LENGTH || payload[0].Length > titaniaObj.MAX_PAYLOAD_LENGTH)
+            {
+                outputMessage("Enter valid packet length", GlobalVar.MESSAGE_COLOR_WARNING);
+                return;
+            }
+
+            // The combo text is the rfChannels entry, so parsing it gives the channel value, not
+            // its position.
+            byte channel = byte.Parse(cbTitaDataChannel.Text, NumberStyles.Number);
+
+            byte netID = 0, destAddr = 0, addrMode = 0;
+
+            uint pktCount = 0;
+            uint pktCounter = 0;
+
+            pktCount = (uint)payload.Count();
+
+
+            // Uses the same position-to-mode mapping; a multicast run reads both boxes.
+            switch (cbTitaDataAddrMode.SelectedIndex)
+            {
+                case 0: // broadcast
+                    {
+                        addrMode = 0;
+
+                        netID = 0; destAddr = 0;
+
+                        break;
+                    }
+                case 1: // unicast
+                    {
+                        addrMode = 1;
+
+                        netID = 0;
+
+                        if (!byte.TryParse(tbTitaDataDestAddr.Text, out destAddr))
+                        {
+                            outputMessage("Enter valid destination address (0-255)", GlobalVar.MESSAGE_COLOR_WARNING);
+                            return;
+                        }
+
+                        break;
+                    }
+                case 2: // multicast
+                    {
+                        addrMode = 2;
+
+                        if (!byte.TryParse(tbTitaDataDestAddr.Text, out destAddr))
+                        {
+                            outputMessage("Enter valid destination address (0-255)", GlobalVar.MESSAGE_COLOR_WARNING);
+                            return;
+                        }
+                        if (!byte.TryParse(tbTitaDataNetID.Text, out netID))
+                        {
+                            outputMessage("Enter valid destination net ID (0-255)", GlobalVar.MESSAGE_COLOR_WARNING);
+                            return;
+                        }
+
+                        break;
+                    }
+
+                default:
+                    break;
+            }
+
+
+            // Uses the same paced loop, with packets built by titania_1.getCmdDatExReq.
+            await Task.Run(() =>
+            {
+                Stopwatch st = new Stopwatch();
+
+                WaitCursorSet(true);
+
+                for (pktCounter = 1; pktCounter <= pktCount; pktCounter++)
+                {
+                    st.Restart();
+
+                    toSend = titania_1.getCmdDatExReq(payload[(int)pktCounter - 1], (byte)payload[0].Length, channel, addrMode, netID, destAddr);
+
+                    // Uses titaniaObj's timeout; only the result code decides whether the loop
+                    // continues.
+                    Transmission_Errors res = printAndTransmitPacket(toSend, titaniaObj.TIME_OUT_MS, 64, out packet received);
+
+                    st.Stop();
+
+                    if (Transmission_Errors.Error == res)
+                    {
+                        break;
+                    }
+
+                    if (pktCount != pktCounter)
+                    {
+                        Thread.Sleep(Math.Max((int)pktInterval - (int)st.ElapsedMilliseconds, 0));
+                    }
+
+                }
+            });
         }
         #endregion
       

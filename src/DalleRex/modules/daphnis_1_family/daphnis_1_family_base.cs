@@ -898,6 +898,8 @@ namespace DalleRex.modules.daphnis_1_family
         // Method to parse the response and determine its type
         public static Response? parseResponse(packet pkt)
         {
+            if (pkt == null)
+                return null; // nothing received
             var matchedResponse = Responses.FirstOrDefault(x => x.Value.SequenceEqual(pkt.getByteArray()));
             if (matchedResponse.Equals(default(KeyValuePair<Response, byte[]>)))
                 return null; // Exact match not found
