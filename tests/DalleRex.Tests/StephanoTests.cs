@@ -4,7 +4,19 @@ namespace DalleRex.Tests
 {
     public class StephanoTests
     {
-        static ModuleLink Link() => new ModuleLink("stephano_1", h => new stephano_1(h));
+        // The stand-in may still be starting (a request sent before it opened its end is lost): ask until it answers.
+        static ModuleLink Link()
+        {
+            var link = new ModuleLink("stephano_1", h => new stephano_1(h));
+            for (int i = 0; i < 20; i++)
+            {
+                link.Send(link.Module.getIsaliveReq());
+                if (link.Received.TryTake(out _, 500))
+                    break;
+            }
+            while (link.Received.TryTake(out _, 300)) { }
+            return link;
+        }
 
         // Sends the request and returns the lines up to its final answer (OK, ERROR, SEND OK or the prompt).
         static List<(string line, ResponseType type)> Ask(ModuleLink link, packet request)
