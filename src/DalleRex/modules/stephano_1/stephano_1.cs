@@ -58,7 +58,6 @@ namespace DalleRex
         public void Recreate()
         {
             list.Clear();
-            operationmode = OperatingMode_t.CommandMode;
         }
 
         public packet getIsaliveReq()
