@@ -296,8 +296,7 @@ namespace DalleRex {
 
                 if (checkBoxTimeStamp.Checked) {
                     timestamp_str = dt.ToString("[HH:mm:ss.fff] ");
-                    commandWindow.SelectionColor = GlobalData.GlobalVar.MESSAGE_COLOR_NORMAL;
-                    commandWindow.AppendText(timestamp_str);
+                    PacketPrinter.AppendColored(commandWindow, timestamp_str, GlobalData.GlobalVar.MESSAGE_COLOR_NORMAL); // Mono's SelectionColor throws at an empty right-aligned line
                     commandWindow.AppendText(lineBreak);
                 }
 

@@ -132,8 +132,7 @@ namespace DalleRex
         {
             if (commandWindow != null && !string.IsNullOrEmpty(description))
             {
-                commandWindow.SelectionColor = GlobalVar.COLOR_PKT_DESCRIPTION;
-                commandWindow.AppendText(description + (newline ?? Environment.NewLine));
+                PacketPrinter.AppendColored(commandWindow, description + (newline ?? Environment.NewLine), GlobalVar.COLOR_PKT_DESCRIPTION);
             }
             PacketPrinter.Print(commandWindow, lineBreakLength, newline, log_print_hex, log_print_ascii, (data, GlobalVar.COLOR_PAYLOAD_BYTE));
         }

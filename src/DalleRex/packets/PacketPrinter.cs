@@ -21,20 +21,31 @@ namespace DalleRex
             int column = 0;
             foreach (var (text, color) in parts)
             {
-                commandWindow.SelectionColor = color;
+                string wrapped = "";
                 foreach (char c in text)
                 {
                     if (lineBreakLength > 0 && column >= lineBreakLength)
                     {
-                        commandWindow.AppendText(newline ?? Environment.NewLine);
+                        wrapped += newline ?? Environment.NewLine;
                         column = 0;
                     }
-                    commandWindow.AppendText(c.ToString());
+                    wrapped += c;
                     column++;
                 }
+                AppendColored(commandWindow, wrapped, color);
             }
-            commandWindow.SelectionColor = GlobalVar.MESSAGE_COLOR_NORMAL;
             commandWindow.AppendText(newline ?? Environment.NewLine);
+        }
+
+        // Appends first and colours the appended range after: Mono's RichTextBox throws when the
+        // colour is set at an empty right-aligned line, as received packets are printed.
+        public static void AppendColored(RichTextBox commandWindow, string text, Color color)
+        {
+            int start = commandWindow.TextLength;
+            commandWindow.AppendText(text);
+            commandWindow.Select(start, commandWindow.TextLength - start);
+            commandWindow.SelectionColor = color;
+            commandWindow.Select(commandWindow.TextLength, 0);
         }
 
         private static string Printable(byte[] bytes)
