@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.Reflection;
 using utilities_csharp.general;
 
 namespace DalleRex.Tests
@@ -249,6 +251,86 @@ namespace DalleRex.Tests
             module.processRxBytesfunc(new byte[] { 0x3E, 0x0D });
             Assert.Equal((Cmd_Format_t.Transparent, ResponseType.DataIndication), (got[0].pkt.getFormat(), got[0].type));
             Assert.Equal(new byte[] { 0x3E, 0x0D }, got[0].pkt.getByteArray());
+        }
+    }
+
+    // The Stephano-I tab of the main window, joined to the stand-in (under Xvfb).
+    [Collection("WinForms")]
+    public class StephanoFormTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        readonly DalleRex main = new DalleRex();
+        readonly StandIn standIn = new StandIn("stephano_1");
+        readonly moduleforms.stephano1Form tab;
+
+        public StephanoFormTests()
+        {
+            main.Show();
+            main.cbSupportedModules.SelectedItem = "Stephano_1";
+            Main("button_searchCOM_Click");
+            Get<ComboBox>(main, "cbCOM").SelectedItem = standIn.Port;
+            Main("buttonComConnect_Click");
+            Assert.True(WaitFor(() => Log.Contains("Connected to " + standIn.Port)), Log);
+            tab = Get<moduleforms.stephano1Form>(main, "stephano1Form1");
+        }
+
+        public void Dispose()
+        {
+            if (Get<Button>(main, "buttonComConnect").Text == "Disconnect")
+                Main("buttonComConnect_Click");
+            main.Close();
+            standIn.Dispose();
+        }
+
+        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        void Main(string handler) => typeof(DalleRex).GetMethod(handler, Any).Invoke(main, new object[] { main, EventArgs.Empty });
+        void Tab(string handler, object sender) => tab.GetType().GetMethod(handler, Any).Invoke(tab, new[] { sender, EventArgs.Empty });
+        string Log => Get<RichTextBox>(main, "logWindow").Text;
+        string Preview => Get<ToolStripStatusLabel>(main, "toolStripStatusLabel").Text;
+
+        static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < timeoutMs)
+            {
+                Application.DoEvents();
+                if (condition())
+                    return true;
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        [Fact]
+        public void Hover_previews_the_command_or_the_input_error_and_click_sends_it()
+        {
+            var button = Get<Button>(tab, "buttonStephano1SetStoremode");
+            Get<TextBox>(tab, "textBoxStephano1Storemode").Text = "5";
+            Tab("button_MouseEnter", button);
+            Assert.Equal("Invalid store mode [0,1]", Preview);
+            Tab("button_MouseClick", button);
+            Assert.True(WaitFor(() => Log.Contains("Invalid store mode [0,1]")), Log);
+
+            Get<TextBox>(tab, "textBoxStephano1Storemode").Text = "0";
+            Tab("button_MouseEnter", button);
+            Assert.Equal("AT+SYSSTORE=0", Preview);
+            Tab("button_MouseLeave", button);
+            Assert.Equal("", Preview);
+
+            Tab("button_MouseClick", button);
+            Assert.Equal(DalleRex.Transmission_Errors.Success, main.waitForResponses(DateTime.Now.AddSeconds(-5), 3000, new[] { ascii_hex.Ascii2Hex("OK\r\n") }, out packet ok));
+        }
+
+        [Fact]
+        public void File_write_sends_the_file_after_the_prompt_and_reports_success()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "hello");
+            Get<TextBox>(tab, "textBoxStephano1DownloadFilename").Text = file;
+            Get<TextBox>(tab, "textBoxStephano1DownloadFSFilename").Text = "test.txt";
+            Tab("buttonStephano1DownloadFSWrite_Click", null);
+            Assert.True(WaitFor(() => Log.Contains("Download successfull")), Log);
+            File.Delete(file);
         }
     }
 }
