@@ -28,7 +28,7 @@ def main():
         sys.exit(f"standin: no module {name!r}; known: {', '.join(sorted(table))}")
     module = table[name]()
     fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
-    tty.setraw(fd)
+    tty.setraw(fd, termios.TCSANOW)  # TCSANOW: a request written before this point is kept
     attrs = termios.tcgetattr(fd)
     attrs[3] &= ~termios.ECHO
     termios.tcsetattr(fd, termios.TCSANOW, attrs)
