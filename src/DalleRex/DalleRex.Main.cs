@@ -380,15 +380,14 @@ namespace DalleRex
         // Reads the payload, the number of packets and the interval; throws with the message to show on bad input.
         public void DataTransmission_GetFieldContent(out uint intervalMs, out List<byte[]> payloads)
         {
-            string text = (string)Invoke(new Func<string>(() => textBox_DataTransmission_Payload.Text));
-            bool hex = (bool)Invoke(new Func<bool>(() => checkBox_DataTransmission_Hex.Checked));
-            if (!uint.TryParse((string)Invoke(new Func<string>(() => textBox_DataTransmission_Interval.Text)), out intervalMs))
+            string text = textBox_DataTransmission_Payload.Text;
+            if (!uint.TryParse(textBox_DataTransmission_Interval.Text, out intervalMs))
                 throw new Exception("Enter a valid interval in ms (0 - 4294967295)");
-            if (!uint.TryParse((string)Invoke(new Func<string>(() => textBox_DataTransmission_Count.Text)), out uint count) || count == 0)
+            if (!uint.TryParse(textBox_DataTransmission_Count.Text, out uint count) || count == 0)
                 throw new Exception("Enter a valid number of packets (at least 1)");
 
             byte[] payload;
-            if (hex)
+            if (checkBox_DataTransmission_Hex.Checked)
             {
                 string digits = text.Replace(" ", "");
                 if (digits.Length == 0 || digits.Length % 2 != 0 || !ascii_hex.OnlyHexInString(digits))
