@@ -62,58 +62,6 @@ namespace DalleRex
         }
         #endregion
 
-        #region Connection
-        public static packet getCmdDisconnect()
-        {
-            return Req(CMD_DISCONNECT_REQ);
-        }
-
-        public static packet getCmdPhyUpdate(byte phy)
-        {
-            return Req(CMD_PHYUPDATE_REQ, phy);
-        }
-
-        public static packet getCmdAllowUnbondedConnections()
-        {
-            return Req(CMD_ALLOWUNBONDEDCONNECTIONS_REQ);
-        }
-
-        // All bonds, or the one with the given bond ID (LSB first).
-        public static packet getCmdDeleteBonds(bool all, byte[] bondID)
-        {
-            return all ? Req(CMD_DELETEBONDS_REQ) : Req(CMD_DELETEBONDS_REQ, bondID);
-        }
-        #endregion
-
-        #region Data
-        // Answered with the confirmation and then CMD_DATA_RSP (0xC4) once the data is sent.
-        public static packet getCmdDataReq(byte[] data, ushort length)
-        {
-            return Req(CMD_DATA_REQ, data.Take(length).ToArray());
-        }
-
-        // Data received from a peer: [BTMAC, 6 bytes][RSSI][data].
-        public static bool getCmdDataInd(packet dataind, ref byte[] src_address, ref byte rssi, ref byte[] data, ref UInt16 datalen)
-        {
-            if (!getDataInd(dataind, 6, out byte[] source, ref rssi, ref data, ref datalen))
-                return false;
-            src_address = source;
-            return true;
-        }
-        #endregion
-
-        #region Radio test (DTM)
-        public static packet getCmdStartDTM()
-        {
-            return Req(CMD_DTMSTART_REQ);
-        }
-
-        public static packet getCmdDtmReq(byte cmdCode, byte option, byte length, byte payload)
-        {
-            return Req(CMD_DTM_REQ, cmdCode, option, length, payload);
-        }
-        #endregion
-
         #region User and runtime settings
         public static packet getcmdGetUS(userSettings setting)
         {
@@ -138,50 +86,6 @@ namespace DalleRex
         public static packet getcmdSetRuntime(runtimeSettings setting, byte[] value)
         {
             return Req(CMD_SETRUNTIME_REQ, Concat((byte)setting, value));
-        }
-        #endregion
-
-        #region GPIO
-        // Blocks as the form builds them: config [3, id, function, value] or [5, id, 3, period LSB, MSB, duty],
-        // value [2, id, value], read [count, id1, id2...].
-        public static packet getLocGPIOCfgWrite(byte[] configBlocks)
-        {
-            return Req(CMD_GPIO_LOCAL_WRITECONFIG_REQ, configBlocks);
-        }
-
-        public static packet getLocGPIOCfgRead()
-        {
-            return Req(CMD_GPIO_LOCAL_READCONFIG_REQ);
-        }
-
-        public static packet getRemGPIOCfgWrite(byte[] configBlocks)
-        {
-            return Req(CMD_GPIO_REMOTE_WRITECONFIG_REQ, configBlocks);
-        }
-
-        public static packet getRemGPIOCfgRead()
-        {
-            return Req(CMD_GPIO_REMOTE_READCONFIG_REQ);
-        }
-
-        public static packet getGPIOLocWrite(byte[] valueBlocks)
-        {
-            return Req(CMD_GPIO_LOCAL_WRITE_REQ, valueBlocks);
-        }
-
-        public static packet getGPIOLocRead(byte[] ids)
-        {
-            return Req(CMD_GPIO_LOCAL_READ_REQ, ids);
-        }
-
-        public static packet getGPIORemWrite(byte[] valueBlocks)
-        {
-            return Req(CMD_GPIO_REMOTE_WRITE_REQ, valueBlocks);
-        }
-
-        public static packet getGPIORemRead(byte[] ids)
-        {
-            return Req(CMD_GPIO_REMOTE_READ_REQ, ids);
         }
         #endregion
     }
