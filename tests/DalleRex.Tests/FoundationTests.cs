@@ -3,6 +3,7 @@ using utilities_csharp.general;
 
 namespace DalleRex.Tests
 {
+    [Collection("WinForms")]
     public class FoundationTests
     {
         [Fact]
@@ -70,7 +71,8 @@ namespace DalleRex.Tests
             Assert.Equal(new byte[] { 0x02, 0x04, 0x02, 0x00, 0x41, 0x42, 0x07 }, pkt.getByteArray());
             Assert.Equal(new byte[] { 0x02, 0x04, 0x02, 0x41, 0x42, 0x07 }, new BellaVik_One(0x04, new byte[] { 0x41, 0x42 }).getByteArray());
 
-            RichTextBox window = new RichTextBox();
+            using RichTextBox window0 = new RichTextBox();
+            RichTextBox window = window0;
             pkt.Print(ref window, 0, "\n", true, true);
             Assert.Equal("02 04 02 00 41 42 07 \nAB\n", window.Text.Replace("\r", "").Replace("...", "").Replace(".", ""));
             window.Select(0, 2);
