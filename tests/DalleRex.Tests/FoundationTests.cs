@@ -32,6 +32,22 @@ namespace DalleRex.Tests
         }
 
         [Fact]
+        public void Serial_receive_outlives_the_read_timeout_and_hands_on_each_reply_promptly()
+        {
+            using var link = new ModuleLink("themisto_1", h => new themisto_1(h));
+            for (int i = 0; i < 4; i++)
+            {
+                if (i == 1)
+                    Thread.Sleep(1500);                 // past COMPort_Serial's read timeout of 1000 ms
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                link.Send(link.Module.getIsaliveReq());
+                Assert.Equal(ResponseType.ModuleResponse, link.Next().type);
+                Assert.True(watch.ElapsedMilliseconds < 300, $"reply {i} after {watch.ElapsedMilliseconds} ms");
+            }
+            Assert.True(link.Com.IsOpen());
+        }
+
+        [Fact]
         public void AT_Command_builds_the_wire_line_and_parses_a_received_one()
         {
             Assert.Equal("AT+VER?\r\n", new AT_Command("VER", "?").getString());

@@ -268,6 +268,7 @@ namespace utilities_csharp.COMPort
         {
             if (serialport == null) return;
             byte[] buffer = new byte[1024];
+            using var done = new ManualResetEventSlim(); // one read outstanding at a time
             new Action(() =>
             {
                 serialport.BaseStream.BeginRead(buffer, 0, buffer.Length, ar =>
@@ -287,8 +288,16 @@ namespace utilities_csharp.COMPort
                     catch (System.IO.IOException)
                     {
                     }
+                    catch (TimeoutException)
+                    {
+                    }
+                    finally
+                    {
+                        done.Set();
+                    }
                 }, null);
             }).Invoke();
+            done.Wait();
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
