@@ -6,22 +6,36 @@ namespace utilities_csharp.LOG
     public class RichTextBoxLog
     {
         private readonly RichTextBox textBox;
+        private readonly System.Collections.Concurrent.ConcurrentQueue<(string text, Color color)> pending = new System.Collections.Concurrent.ConcurrentQueue<(string, Color)>();
 
+        // Lines from other threads wait for the UI thread's timer: under Mono, invokes from two threads that are
+        // always pending (a ping test's lines and the packet printer) keep every click from being handled.
         public RichTextBoxLog(RichTextBox textBox)
         {
             this.textBox = textBox;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => WritePending();
+            textBox.Disposed += (s, e) => timer.Dispose();
+            timer.Start();
         }
 
         public void LOG(string text, Color color)
         {
-            if (textBox.InvokeRequired)
-            {
-                textBox.BeginInvoke(new Action(() => LOG(text, color)));
+            pending.Enqueue((DateTime.Now.ToString("[HH:mm:ss] ") + text, color));
+            if (!textBox.InvokeRequired)
+                WritePending();
+        }
+
+        private void WritePending()
+        {
+            if (pending.IsEmpty)
                 return;
+            while (pending.TryDequeue(out var line))
+            {
+                textBox.SelectionStart = textBox.TextLength;
+                textBox.SelectionColor = line.color;
+                textBox.AppendText(line.text + Environment.NewLine);
             }
-            textBox.SelectionStart = textBox.TextLength;
-            textBox.SelectionColor = color;
-            textBox.AppendText(DateTime.Now.ToString("[HH:mm:ss] ") + text + Environment.NewLine);
             textBox.ScrollToCaret();
         }
 
