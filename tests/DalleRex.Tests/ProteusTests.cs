@@ -1,3 +1,4 @@
+using System.Reflection;
 using utilities_csharp.general;
 
 namespace DalleRex.Tests
@@ -175,6 +176,44 @@ namespace DalleRex.Tests
             Assert.Single(got);
             module.processRxBytesfunc(bytes.Skip(7).ToArray());
             Assert.Equal(new[] { ResponseType.Request, ResponseType.OtherIndication, ResponseType.DataIndication }, got.Select(g => g.type).ToArray());
+        }
+    }
+
+    // The advertising content dialog that the Proteus-IV, Proteus-e and Stephano-I tabs open (under Xvfb).
+    [Collection("WinForms")]
+    public class AdvertisingContentTests : IDisposable
+    {
+        readonly Form_AdvertisingContent dialog = new Form_AdvertisingContent();
+
+        public AdvertisingContentTests()
+        {
+            dialog.Show();
+        }
+
+        public void Dispose()
+        {
+            dialog.Close();
+        }
+
+        T Get<T>(string name) => (T)typeof(Form_AdvertisingContent).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+
+        [Fact]
+        public void Service_uuids_and_manufacturer_data_become_length_type_data_elements_little_endian()
+        {
+            Get<TextBox>("textBoxUuids").Text = "180F 180A";
+            Get<TextBox>("textBoxCompanyId").Text = "0059";
+            Get<TextBox>("textBoxManufacturerData").Text = "01 02 03";
+            Assert.Equal("05030F180A18" + "06FF5900010203", Get<TextBox>("textBoxResult").Text);
+            Assert.Equal("", Get<Label>("labelWarning").Text);
+        }
+
+        [Fact]
+        public void Odd_hex_digits_give_a_warning_instead_of_a_result()
+        {
+            Get<TextBox>("textBoxFlags").Text = "06";
+            Get<TextBox>("textBoxManufacturerData").Text = "01 0";
+            Assert.Equal("", Get<TextBox>("textBoxResult").Text);
+            Assert.StartsWith("Manufacturer data", Get<Label>("labelWarning").Text);
         }
     }
 }
