@@ -124,7 +124,6 @@ namespace moduleforms {
             this.textBoxSkoll1BTClassicConnectionHandle.TabIndex = 17;
             this.textBoxSkoll1BTClassicConnectionHandle.Text = "0";
             this.textBoxSkoll1BTClassicConnectionHandle.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnlyHex_KeyPress);
-            this.buttonSkoll1BTClassicTransmit.Enabled = false;
             this.buttonSkoll1BTClassicTransmit.Location = new System.Drawing.Point(6, 22);
             this.buttonSkoll1BTClassicTransmit.Name = "buttonSkoll1BTClassicTransmit";
             this.buttonSkoll1BTClassicTransmit.Size = new System.Drawing.Size(150, 31);

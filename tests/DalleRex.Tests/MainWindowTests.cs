@@ -9,6 +9,54 @@ namespace DalleRex.Tests
     {
     }
 
+    // A module tab of the main window as the program builds it, connected to the module stand-in (under Xvfb).
+    public abstract class ModuleTabTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        protected readonly DalleRex main = new DalleRex();
+        readonly StandIn standIn;
+        readonly object tab;
+
+        protected ModuleTabTests(string module, string standInModule, string tabField)
+        {
+            standIn = new StandIn(standInModule);
+            main.Show();
+            main.cbSupportedModules.SelectedItem = module;
+            Main("button_searchCOM_Click");
+            Get<ComboBox>(main, "cbCOM").SelectedItem = standIn.Port;
+            Main("buttonComConnect_Click");
+            Assert.True(WaitFor(() => Log.Contains("Connected to " + standIn.Port)), Log);
+            tab = Get<object>(main, tabField);
+        }
+
+        public void Dispose()
+        {
+            if (Get<Button>(main, "buttonComConnect").Text == "Disconnect")
+                Main("buttonComConnect_Click");
+            main.Close();
+            standIn.Dispose();
+        }
+
+        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        protected T Tab<T>(string name) => Get<T>(tab, name);
+        void Main(string handler) => typeof(DalleRex).GetMethod(handler, Any).Invoke(main, new object[] { main, EventArgs.Empty });
+        protected string Log => Get<RichTextBox>(main, "logWindow").Text;
+        protected string Commands => Get<RichTextBox>(main, "commandWindow").Text;
+
+        protected static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < timeoutMs)
+            {
+                Application.DoEvents();
+                if (condition())
+                    return true;
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+    }
+
     // The main window as the program builds it, joined to the module stand-in (under Xvfb).
     [Collection("WinForms")]
     public class MainWindowTests : IDisposable

@@ -173,4 +173,22 @@ namespace DalleRex.Tests
             Assert.Equal("OK PING\r\n", got.Single().pkt.getString());
         }
     }
+
+    // The Skoll-I tab of the main window, joined to the stand-in.
+    [Collection("WinForms")]
+    public class SkollFormTests : ModuleTabTests
+    {
+        public SkollFormTests() : base("Skoll_1", "skoll_1", "skoll1Form1") { }
+
+        [Fact]
+        public void SPP_transmit_is_pressable_once_connected_and_sends_the_data_transmission_payload()
+        {
+            var button = Tab<Button>("buttonSkoll1BTClassicTransmit");
+            Assert.True(button.Enabled);
+            Tab<TabControl>("tabControlSkoll1").SelectedTab = Tab<TabPage>("tabPageSkoll1BTClassicSPP");
+            Tab<TextBox>("textBoxSkoll1BTClassicConnectionHandle").Text = "1";
+            button.PerformClick();
+            Assert.True(WaitFor(() => Commands.Contains("/BT_SEND 01,48656C6C6F")), Commands);
+        }
+    }
 }
