@@ -103,6 +103,7 @@ namespace moduleforms
             textBoxSkoll1GATTsCreateAttributeData.Size = new Size(670, 23);
             textBoxSkoll1GATTsCreateAttributeData.TabIndex = 25;
             textBoxSkoll1GATTsCreateAttributeData.KeyPress += OnlyHex_KeyPress;
+            textBoxSkoll1GATTsCreateAttributeData.TextChanged += textBoxSkoll1GATTsCreateAttributeData_TextChanged;
             // 
             // label25
             // 

@@ -39,6 +39,7 @@ namespace DalleRex.Tests
 
         static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
         protected T Tab<T>(string name) => Get<T>(tab, name);
+        protected void Handler(string handler, object sender) => tab.GetType().GetMethod(handler, Any).Invoke(tab, new[] { sender, EventArgs.Empty });
         void Main(string handler) => typeof(DalleRex).GetMethod(handler, Any).Invoke(main, new object[] { main, EventArgs.Empty });
         protected string Log => Get<RichTextBox>(main, "logWindow").Text;
         protected string Commands => Get<RichTextBox>(main, "commandWindow").Text;

@@ -190,5 +190,14 @@ namespace DalleRex.Tests
             button.PerformClick();
             Assert.True(WaitFor(() => Commands.Contains("/BT_SEND 01,48656C6C6F")), Commands);
         }
+
+        [Fact]
+        public void GATT_server_length_field_follows_the_typed_data_and_create_sends_the_attribute()
+        {
+            Tab<TextBox>("textBoxSkoll1GATTsCreateAttributeData").Text = "0328122100192A";
+            Assert.Equal("0007", Tab<TextBox>("textBoxSkoll1GATTsCreateAttributeLength").Text);
+            Handler("button_MouseClick", Tab<Button>("buttonSkoll1GATTsCreateAttribute"));
+            Assert.True(WaitFor(() => Commands.Contains("OK GATTS_CREATE_ATTRIBUTE")), Commands);
+        }
     }
 }
