@@ -322,6 +322,20 @@ namespace DalleRex.Tests
         }
 
         [Fact]
+        public void Boxes_bound_to_the_same_list_keep_their_own_choice()
+        {
+            foreach (var (names, choices) in new[] {
+                (new[] { "comboBoxStephano1BLEAddresstype", "comboBoxStephano1BLEAdvertisingAddresstype", "comboBoxStephano1BLEAdvertisingPeerAddressType" }, new[] { 1, 1, 0 }),
+                (new[] { "comboBoxStephano1MQTTLWTQOS", "cmbQosMqttPublishRaw", "comboBoxStephano1MQTTPublishQOS", "comboBoxStephano1MQTTSubscribeQOS" }, new[] { 2, 1, 0, 1 }),
+                (new[] { "comboBoxStephano1MQTTLWTRetain", "comboBoxStephano1MQTTPublishRetain", "cmbRetainMqttPublishRaw" }, new[] { 0, 1, 0 }) })
+            {
+                for (int i = 0; i < names.Length; i++)
+                    Get<ComboBox>(tab, names[i]).SelectedIndex = choices[i];
+                Assert.Equal(choices, names.Select(n => Get<ComboBox>(tab, n).SelectedIndex));
+            }
+        }
+
+        [Fact]
         public void File_write_sends_the_file_after_the_prompt_and_reports_success()
         {
             string file = Path.GetTempFileName();

@@ -86,7 +86,8 @@ namespace DalleRex
         public static readonly List<string> wifi_server_type = new List<string> { "TCP", "TCPv6", "SSL", "SSLv6" };
 
         public static readonly List<string> BLE_role_type = new List<string> { "0 - Deinit", "1 - Client", "2 - Server" };
-        public static readonly List<string> BLE_address_type = new List<string> { "0 - Public", "1 - Random" };
+        // A new list on each read: combo boxes bound to one list object share one selection.
+        public static List<string> BLE_address_type => new List<string> { "0 - Public", "1 - Random" };
         public static readonly Dictionary<string, byte> BLE_adv_channel_map = new Dictionary<string, byte> { { "All channels", 7 }, { "Channel 37", 1 }, { "Channel 38", 2 }, { "Channel 39", 4 } };
         public static readonly List<string> BLE_adv_filter_policy = new List<string> { "0 - Scan any, connect any", "1 - Scan whitelist, connect any", "2 - Scan any, connect whitelist", "3 - Scan whitelist, connect whitelist" };
         public static readonly List<string> BLE_adv_type = new List<string> { "0 - IND", "1 - DIRECT_IND_HIGH", "2 - SCAN_IND", "3 - NONCONN_IND", "4 - DIRECT_IND_LOW" };
@@ -111,8 +112,9 @@ namespace DalleRex
 
         public static readonly List<string> MQTT_scheme = new List<string> { "1 - MQTT over TCP", "2 - MQTT over TLS (no certificate verify)", "3 - MQTT over TLS (verify server)", "4 - MQTT over TLS (client certificate)", "5 - MQTT over TLS (verify both)", "6 - MQTT over WebSocket", "7 - MQTT over WSS (no certificate verify)", "8 - MQTT over WSS (verify server)", "9 - MQTT over WSS (client certificate)", "10 - MQTT over WSS (verify both)" };
         public static readonly List<string> MQTT_disable_clean_session = new List<string> { "0 - Clean session", "1 - No clean session" };
-        public static readonly List<string> MQTT_LWT_QOS = new List<string> { "0", "1", "2" };
-        public static readonly List<string> MQTT_LWT_retain = new List<string> { "0", "1" };
+        // A new list on each read: combo boxes bound to one list object share one selection.
+        public static List<string> MQTT_LWT_QOS => new List<string> { "0", "1", "2" };
+        public static List<string> MQTT_LWT_retain => new List<string> { "0", "1" };
         public static readonly List<string> MQTT_reconnect = new List<string> { "0 - No reconnect", "1 - Reconnect" };
 
         public static readonly Dictionary<string, byte> ADC_GPIO = new Dictionary<string, byte> { { "GPIO0", 0 }, { "GPIO1", 1 }, { "GPIO2", 2 }, { "GPIO3", 3 }, { "GPIO4", 4 } };
