@@ -399,6 +399,7 @@ partial class daphnisIForm
         ((Control)flowLayoutPanelDaphnisITestFSK).Name = "flowLayoutPanelDaphnisITestFSK";
         ((Control)flowLayoutPanelDaphnisITestFSK).Size = new System.Drawing.Size(458, 50);
         ((Control)flowLayoutPanelDaphnisITestFSK).TabIndex = 31;
+        flowLayoutPanelDaphnisITestFSK.WrapContents = false;
         ((Control)flowLayoutPanelDaphnisITestFSK).Visible = false;
         ((Control)flowLayoutPanel58).Anchor = (AnchorStyles)0;
         ((Control)flowLayoutPanel58).AutoSize = true;
@@ -540,6 +541,7 @@ partial class daphnisIForm
         ((Control)flowLayoutPanelDaphnisITestMSK).Name = "flowLayoutPanelDaphnisITestMSK";
         ((Control)flowLayoutPanelDaphnisITestMSK).Size = new System.Drawing.Size(331, 50);
         ((Control)flowLayoutPanelDaphnisITestMSK).TabIndex = 33;
+        flowLayoutPanelDaphnisITestMSK.WrapContents = false;
         ((Control)flowLayoutPanelDaphnisITestMSK).Visible = false;
         ((Control)flowLayoutPanel63).Anchor = (AnchorStyles)0;
         ((Control)flowLayoutPanel63).AutoSize = true;

@@ -421,6 +421,7 @@ namespace moduleforms
             this.flowLayoutPanel75.Name = "flowLayoutPanel75";
             this.flowLayoutPanel75.Size = new System.Drawing.Size(207, 31);
             this.flowLayoutPanel75.TabIndex = 47;
+            this.flowLayoutPanel75.WrapContents = false;
             //
             // flowLayoutPanelDaphnisISettingValue
             //
@@ -597,6 +598,7 @@ namespace moduleforms
             this.flowLayoutPanel3.Controls.Add(this.buttonDaphnisIRUS);
             this.flowLayoutPanel3.Location = new System.Drawing.Point(3, 19);
             this.flowLayoutPanel3.MaximumSize = new Size(500, 0);
+            this.flowLayoutPanel3.MinimumSize = new Size(0, 62);
             this.flowLayoutPanel3.Name = "flowLayoutPanel3";
             this.flowLayoutPanel3.Size = new System.Drawing.Size(412, 62);
             this.flowLayoutPanel3.TabIndex = 23;

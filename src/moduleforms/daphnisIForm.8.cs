@@ -348,6 +348,7 @@ namespace moduleforms
 			flowLayoutPanel72.Name = "flowLayoutPanel72";
 			flowLayoutPanel72.Size = new Size(312, 263);
 			flowLayoutPanel72.TabIndex = 0;
+			flowLayoutPanel72.WrapContents = false;
 			flowLayoutPanel74.AutoSize = true;
 			flowLayoutPanel74.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 			flowLayoutPanel74.Controls.Add(label41);

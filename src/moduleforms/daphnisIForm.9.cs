@@ -469,6 +469,7 @@ namespace moduleforms
             this.flowLayoutPanel78.Name = "flowLayoutPanel78";
             this.flowLayoutPanel78.Size = new System.Drawing.Size(508, 31);
             this.flowLayoutPanel78.TabIndex = 47;
+            this.flowLayoutPanel78.WrapContents = false;
             // flowLayoutPanelP2PSettingValue
             // 
             this.flowLayoutPanelP2PSettingValue.Anchor = System.Windows.Forms.AnchorStyles.None;

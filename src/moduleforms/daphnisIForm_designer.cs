@@ -566,6 +566,7 @@ public partial class daphnisIForm : UserControl
 		this.flowLayoutPanel69.Name = "flowLayoutPanel69";
 		this.flowLayoutPanel69.Size = new global::System.Drawing.Size(312, 263);
 		this.flowLayoutPanel69.TabIndex = 0;
+		this.flowLayoutPanel69.WrapContents = false;
 		this.flowLayoutPanel70.AutoSize = true;
 		this.flowLayoutPanel70.AutoSizeMode = global::System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 		this.flowLayoutPanel70.Controls.Add(this.label36);

@@ -170,4 +170,38 @@ namespace DalleRex.Tests
         }
         #endregion
     }
+
+    // The Daphnis-I tab of the main window, joined to the stand-in.
+    [Collection("WinForms")]
+    public class DaphnisFormTests : ModuleTabTests
+    {
+        public DaphnisFormTests() : base("Daphnis_1", "daphnis_1", "daphnisIForm1") { }
+
+        // Inside each container up to the first one that scrolls, so that it can be seen and clicked.
+        static bool Reachable(Control c)
+        {
+            var r = c.Bounds;
+            for (var p = c.Parent; p != null && !(p is ScrollableControl s && s.AutoScroll); r.Offset(p.Location), p = p.Parent)
+                if (!p.ClientRectangle.Contains(r))
+                    return false;
+            return true;
+        }
+
+        [Fact]
+        public void Buttons_and_value_lists_lie_inside_their_panels_as_Mono_lays_them_out()
+        {
+            Tab<ComboBox>("comboBoxDaphnisIGeneralGPIOFunction1").SelectedIndex = 2;
+            Tab<ComboBox>("comboBoxDaphnisIP2PGPIOFunction1").SelectedIndex = 2;
+            var cut = new[] { "buttonDaphnisISleep", "buttonDaphnisIRUS", "buttonDaphnisISetSetting", "buttonDaphnisIP2PSetSetting",
+                "comboBoxDaphnisIGeneralGPIOValue1", "comboBoxDaphnisIP2PGPIOValue1" }.Where(n => !Reachable(Tab<Control>(n))).ToList();
+            foreach (var (modulation, list) in new[] { (0, "comboBoxDaphnisITestFSKBTProduct"), (3, "comboBoxDaphnisITestMSKBTProduct") })
+            {
+                Tab<ComboBox>("comboBoxDaphnisITestModulationType").SelectedIndex = modulation;
+                Application.DoEvents();
+                if (!Reachable(Tab<Control>(list)))
+                    cut.Add(list);
+            }
+            Assert.Empty(cut);
+        }
+    }
 }
