@@ -504,6 +504,7 @@ namespace moduleforms
             this.textBoxDaphnis1SendRaw.Size = new System.Drawing.Size(283, 23);
             this.textBoxDaphnis1SendRaw.TabIndex = 19;
             this.textBoxDaphnis1SendRaw.Text = "AT";
+            this.textBoxDaphnis1SendRaw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxDaphnis1SendRaw_KeyPress);
             // 
             // buttonDaphnis1SendRaw
             // 

@@ -1,3 +1,4 @@
+using System.Reflection;
 using DalleRex.modules;
 using DalleRex.modules.daphnis_1_family;
 using utilities_csharp.general;
@@ -202,6 +203,15 @@ namespace DalleRex.Tests
                     cut.Add(list);
             }
             Assert.Empty(cut);
+        }
+
+        [Fact]
+        public void Enter_in_the_raw_command_box_sends_the_command()
+        {
+            var box = Tab<TextBox>("textBoxDaphnis1SendRaw");
+            box.Text = "AT+VERSION";
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+            Assert.True(WaitFor(() => Commands.Contains("AT+VERSION")), Commands);
         }
     }
 }
