@@ -37,14 +37,14 @@ namespace DalleRex.Tests
             standIn.Dispose();
         }
 
-        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        protected static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
         protected T Tab<T>(string name) => Get<T>(tab, name);
         protected void Handler(string handler, object sender) => tab.GetType().GetMethod(handler, Any).Invoke(tab, new[] { sender, EventArgs.Empty });
         void Main(string handler) => typeof(DalleRex).GetMethod(handler, Any).Invoke(main, new object[] { main, EventArgs.Empty });
         protected string Log => Get<RichTextBox>(main, "logWindow").Text;
         protected string Commands => Get<RichTextBox>(main, "commandWindow").Text;
 
-        protected static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
+        internal static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
         {
             var watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < timeoutMs)
@@ -74,18 +74,7 @@ namespace DalleRex.Tests
 
         void Click(string handler) => typeof(DalleRex).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
-        static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < timeoutMs)
-            {
-                Application.DoEvents();
-                if (condition())
-                    return true;
-                Thread.Sleep(10);
-            }
-            return condition();
-        }
+        static bool WaitFor(Func<bool> condition, int timeoutMs = 5000) => ModuleTabTests.WaitFor(condition, timeoutMs);
 
         string Log => Get<RichTextBox>("logWindow").Text;
         string Commands => Get<RichTextBox>("commandWindow").Text;

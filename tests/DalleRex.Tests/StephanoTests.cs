@@ -1,5 +1,3 @@
-using System.Diagnostics;
-using System.Reflection;
 using utilities_csharp.general;
 
 namespace DalleRex.Tests
@@ -256,68 +254,29 @@ namespace DalleRex.Tests
 
     // The Stephano-I tab of the main window, joined to the stand-in (under Xvfb).
     [Collection("WinForms")]
-    public class StephanoFormTests : IDisposable
+    public class StephanoFormTests : ModuleTabTests
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        readonly DalleRex main = new DalleRex();
-        readonly StandIn standIn = new StandIn("stephano_1");
-        readonly moduleforms.stephano1Form tab;
+        public StephanoFormTests() : base("Stephano_1", "stephano_1", "stephano1Form1") { }
 
-        public StephanoFormTests()
-        {
-            main.Show();
-            main.cbSupportedModules.SelectedItem = "Stephano_1";
-            Main("button_searchCOM_Click");
-            Get<ComboBox>(main, "cbCOM").SelectedItem = standIn.Port;
-            Main("buttonComConnect_Click");
-            Assert.True(WaitFor(() => Log.Contains("Connected to " + standIn.Port)), Log);
-            tab = Get<moduleforms.stephano1Form>(main, "stephano1Form1");
-        }
-
-        public void Dispose()
-        {
-            if (Get<Button>(main, "buttonComConnect").Text == "Disconnect")
-                Main("buttonComConnect_Click");
-            main.Close();
-            standIn.Dispose();
-        }
-
-        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-        void Main(string handler) => typeof(DalleRex).GetMethod(handler, Any).Invoke(main, new object[] { main, EventArgs.Empty });
-        void Tab(string handler, object sender) => tab.GetType().GetMethod(handler, Any).Invoke(tab, new[] { sender, EventArgs.Empty });
-        string Log => Get<RichTextBox>(main, "logWindow").Text;
         string Preview => Get<ToolStripStatusLabel>(main, "toolStripStatusLabel").Text;
-
-        static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < timeoutMs)
-            {
-                Application.DoEvents();
-                if (condition())
-                    return true;
-                Thread.Sleep(10);
-            }
-            return condition();
-        }
 
         [Fact]
         public void Hover_previews_the_command_or_the_input_error_and_click_sends_it()
         {
-            var button = Get<Button>(tab, "buttonStephano1SetStoremode");
-            Get<TextBox>(tab, "textBoxStephano1Storemode").Text = "5";
-            Tab("button_MouseEnter", button);
+            var button = Tab<Button>("buttonStephano1SetStoremode");
+            Tab<TextBox>("textBoxStephano1Storemode").Text = "5";
+            Handler("button_MouseEnter", button);
             Assert.Equal("Invalid store mode [0,1]", Preview);
-            Tab("button_MouseClick", button);
+            Handler("button_MouseClick", button);
             Assert.True(WaitFor(() => Log.Contains("Invalid store mode [0,1]")), Log);
 
-            Get<TextBox>(tab, "textBoxStephano1Storemode").Text = "0";
-            Tab("button_MouseEnter", button);
+            Tab<TextBox>("textBoxStephano1Storemode").Text = "0";
+            Handler("button_MouseEnter", button);
             Assert.Equal("AT+SYSSTORE=0", Preview);
-            Tab("button_MouseLeave", button);
+            Handler("button_MouseLeave", button);
             Assert.Equal("", Preview);
 
-            Tab("button_MouseClick", button);
+            Handler("button_MouseClick", button);
             Assert.Equal(DalleRex.Transmission_Errors.Success, main.waitForResponses(DateTime.Now.AddSeconds(-5), 3000, new[] { ascii_hex.Ascii2Hex("OK\r\n") }, out packet ok));
         }
 
@@ -330,8 +289,8 @@ namespace DalleRex.Tests
                 (new[] { "comboBoxStephano1MQTTLWTRetain", "comboBoxStephano1MQTTPublishRetain", "cmbRetainMqttPublishRaw" }, new[] { 0, 1, 0 }) })
             {
                 for (int i = 0; i < names.Length; i++)
-                    Get<ComboBox>(tab, names[i]).SelectedIndex = choices[i];
-                Assert.Equal(choices, names.Select(n => Get<ComboBox>(tab, n).SelectedIndex));
+                    Tab<ComboBox>(names[i]).SelectedIndex = choices[i];
+                Assert.Equal(choices, names.Select(n => Tab<ComboBox>(n).SelectedIndex));
             }
         }
 
@@ -340,9 +299,9 @@ namespace DalleRex.Tests
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "hello");
-            Get<TextBox>(tab, "textBoxStephano1DownloadFilename").Text = file;
-            Get<TextBox>(tab, "textBoxStephano1DownloadFSFilename").Text = "test.txt";
-            Tab("buttonStephano1DownloadFSWrite_Click", null);
+            Tab<TextBox>("textBoxStephano1DownloadFilename").Text = file;
+            Tab<TextBox>("textBoxStephano1DownloadFSFilename").Text = "test.txt";
+            Handler("buttonStephano1DownloadFSWrite_Click", null);
             Assert.True(WaitFor(() => Log.Contains("Download successfull")), Log);
             File.Delete(file);
         }
