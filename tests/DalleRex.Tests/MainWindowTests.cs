@@ -138,7 +138,7 @@ namespace DalleRex.Tests
         public void Ping_test_counts_the_echoed_packets()
         {
             Connect("Titania", "titania");
-            Get<TextBox>("textBox_test_ping_interval").Text = "0";
+            Get<TextBox>("textBox_test_ping_interval").Text = "100";
             Get<CheckBox>("checkBox_test_ping_echo_quiet").Checked = true;
             Click("button_test_ping_start_Click");
             WaitFor(() => false, 1500);
