@@ -1,22 +1,41 @@
 """Stand-in for Cordelia-I (Wi-Fi/IoT, AT text lines): OK to every line; a small file system answers the file commands:
-FileOpen name,flags,size -> +FileOpen:id,token; FileWrite id,offset,format,length,data stores the data;
+FileOpen name,flags,size -> +FileOpen:id,token; FileWrite id,offset,format,length,data stores the data (the announced
+number of bytes after the header, line breaks included);
 FileRead id,offset,format,length -> +FileRead:format,length,data; FileGetInfo name,token -> +FileGetInfo:flags,size,allocated;
 FileClose id,... closes. A file that does not exist or is not open is answered with ERROR."""
+import re
+
 from frames import Lines
+
+# A FileWrite's header; the announced number of bytes of data follow it.
+FILEWRITE = re.compile(rb"AT\+FileWrite=\d+,\d+,\d+,(\d+),", re.IGNORECASE)
 
 
 class Cordelia1:
     def __init__(self):
         self.lines = Lines()
+        self.buf = bytearray()
         self.files = {}      # name -> bytearray
         self.open = {}       # id -> name
         self.next_id = 1
 
     def feed(self, data):
         out = []
-        for line in self.lines.feed(data):
-            if line:
-                out += self.answer(line)
+        self.buf += data
+        while True:
+            header = FILEWRITE.match(self.buf)
+            if header and len(self.buf) >= header.end() + int(header[1]):
+                end = header.end() + int(header[1])
+                out += self.answer(self.buf[:end].decode("latin-1"))
+                del self.buf[:end]
+            elif not header and b"\n" in self.buf:
+                end = self.buf.index(b"\n") + 1
+                for line in self.lines.feed(bytes(self.buf[:end])):
+                    if line:
+                        out += self.answer(line)
+                del self.buf[:end]
+            else:
+                break
         return "".join(l + "\r\n" for l in out).encode("latin-1")
 
     def answer(self, line):

@@ -26,7 +26,7 @@ namespace DalleRex.Tests
         {
             using var link = new ModuleLink("cordelia_1", h => new cordelia_1(h));
             var module = (cordelia_1)link.Module;
-            string text = general.GetRandomString(1000);
+            string text = string.Join("\n", Enumerable.Range(0, 42).Select(_ => general.GetRandomString(23))).Substring(0, 1000);   // lines, LF between them
 
             link.Send(new AT_Command("FileOpen", $"data.txt,WRITE|CREATE,{text.Length}"));
             Assert.StartsWith("+FileOpen:", Line(link));
