@@ -154,9 +154,11 @@ namespace DalleRex.Tests
             Get<CheckBox>("checkBoxLogging").Checked = true;
             var file = Get<utilities_csharp.LOG.FileLog>("commandFile").FilePath;
             long before = File.Exists(file) ? new FileInfo(file).Length : 0;
+            // what was written since, byte for byte (earlier lines may hold any bytes)
+            string Written() => File.Exists(file) ? System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(file).Skip((int)before).ToArray()) : "";
             Click("buttonTar1Rst_Click");
-            Assert.True(WaitFor(() => File.Exists(file) && File.ReadAllText(file).Substring((int)before).Contains("TX->")), file);
-            Assert.True(WaitFor(() => File.ReadAllText(file).Substring((int)before).Contains("RX<-")), file);
+            Assert.True(WaitFor(() => Written().Contains("TX->")), file);
+            Assert.True(WaitFor(() => Written().Contains("RX<-")), file);
         }
     }
 }
