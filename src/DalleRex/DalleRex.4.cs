@@ -108,6 +108,7 @@ namespace DalleRex
 
       rand.NextBytes(payload_tx);
       index2payload(id, ref payload_tx);
+      id++;
 
       switch (activeModule)
       {
@@ -211,7 +212,7 @@ namespace DalleRex
         {
           numLost++;
           outputMessage("Ping timeout, " + messagestring_OK_NOK(numPongs, numLost), MESSAGE_COLOR_ERROR);
-          logfile("Missed packet with ID " + id + ", " + messagestring_OK_NOK(numPongs, numLost));
+          logfile("Missed packet with ID " + (id - 1) + ", " + messagestring_OK_NOK(numPongs, numLost));
 
           rand.NextBytes(payload_tx);
           index2payload(id, ref payload_tx);
