@@ -306,7 +306,7 @@ namespace DalleRex {
                     String str = pkt.getString();
 
                     if (checkBoxTimeStamp.Checked) {
-                        timestamp_str = DateTime.Now.ToString("[HH:mm:ss.fff] ");
+                        timestamp_str = dt.ToString("[HH:mm:ss.fff] ");
                         str = timestamp_str + str;
                     }
                     if (typ == MessageType.sent) {
