@@ -169,6 +169,14 @@ namespace DalleRex.Tests
             Assert.False(daphnis_1_family_base.getCmdDataInd(new AT_Command("+P2PRXDATA:00:00:00:01,-40,01\r\n"), ref src, ref rssi, ref data, ref len));
             Assert.Null(data);
         }
+
+        [Fact]
+        public void Daphnis_P2P_setting_query_names_the_command_its_setter_sends()
+        {
+            string set = daphnis_1_family_base.getCmdSetP2PMACDestAddrUserSetting(new byte[] { 0, 0, 0, 2 }).getString();
+            string get = daphnis_1_family_base.getCmdGetP2PSetting(daphnis_1_family_base.P2P_Setting.MAC_Dest_Addr, daphnis_1_family_base.Setting_Type.UserSetting).getString();
+            Assert.Equal(set.Split('=')[0], get.Split('?')[0]);
+        }
         #endregion
     }
 

@@ -321,7 +321,7 @@ namespace DalleRex.modules.daphnis_1_family
         public static packet getCmdGetP2PSetting(P2P_Setting p2p_setting, Setting_Type setting_type)
         {
             string commandName = Enum.GetName(typeof(P2P_Setting), p2p_setting);
-            commandName = commandName.ToUpper().Replace("_", "");
+            commandName = commandName.ToUpper().Replace("_", "").Replace("MACDESTADDR", "MACDSTADDR");
             commandName = "P2P" + commandName + ((int)setting_type == (int)Setting_Type.UserSetting ? "US" : "RS");
 
             return new AT_Command(commandName, "?");
