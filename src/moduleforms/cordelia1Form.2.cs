@@ -597,7 +597,7 @@ namespace moduleforms
 
         private void buttonWriteFiletoModule_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
+            using OpenFileDialog openFileDialog = new OpenFileDialog();
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
@@ -643,7 +643,9 @@ namespace moduleforms
                 return;
             }
 
-            OpenFileDialog openFileDialog = new OpenFileDialog();
+            try
+            {
+            using OpenFileDialog openFileDialog = new OpenFileDialog();
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 string filePath = openFileDialog.FileName;
@@ -692,6 +694,11 @@ namespace moduleforms
                 await Task.Run(() =>
                     _mainForm.printAndTransmitPacket(new AT_Command("FileClose", $"{textBoxFileID.Text},,"))
                 );
+            }
+            }
+            catch (Exception ex)
+            {
+                _mainForm.outputMessage(ex.Message, GlobalVar.MESSAGE_COLOR_WARNING);
             }
             buttonUploadFile.Enabled =true;
         }
