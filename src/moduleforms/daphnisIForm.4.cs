@@ -129,6 +129,7 @@ namespace moduleforms
                 }
             });
 
+            _mainForm.WaitCursorSet(false);
             buttonDaphnisIP2PTransmitData.Enabled = true;
         }
 
