@@ -244,6 +244,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
 
         /// <summary>
