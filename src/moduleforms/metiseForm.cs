@@ -230,6 +230,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
 
         private packet cmdMetisEGet()
