@@ -156,10 +156,9 @@ namespace moduleforms {
         }
 
         private void buttonProt2Passkey_Click(object sender, EventArgs e) {
-            // Only the characters are checked to be digits, and the text box's MaxLength of six
-            // caps the length. The text goes through Ascii2Hex rather than being parsed as a
-            // number.
-            if (!utilities_csharp.general.ascii_hex.OnlyDecInString(tbProt2Passkey.Text)) {
+            // The characters are checked to be digits and the length to be exactly six. The text
+            // goes through Ascii2Hex rather than being parsed as a number.
+            if (!utilities_csharp.general.ascii_hex.OnlyDecInString(tbProt2Passkey.Text) || tbProt2Passkey.Text.Length != 6) {
                 _mainForm.outputMessage("Enter valid 6 byte numeric pass key (0-9)", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                 return;
             }
