@@ -382,7 +382,7 @@ namespace moduleforms
                     stopWatch.Restart();
                     packet cmd = new Transparent((ushort)payload_out[i - 1].Length, payload_out[i - 1], "Transparent data");
                     _mainForm.printAndTransmitPacket(cmd, 3000);
-                    Thread.Sleep((int)pktInterval_ms);
+                    if (payload_out.Count() != i) Thread.Sleep((int)Math.Max((int)pktInterval_ms - stopWatch.ElapsedMilliseconds, 0));
                 }
             });
             _mainForm.ControlEnable(buttonSkoll1TransmitTransparent, true);
