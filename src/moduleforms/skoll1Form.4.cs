@@ -675,6 +675,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
             _mainForm.ControlEnable(buttonSkoll1_GATTc_ReadWrite_Controls_Write, true);
         }
         /// <summary>
