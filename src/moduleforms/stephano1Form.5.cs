@@ -495,7 +495,7 @@ namespace moduleforms
 
             //call function
             byte[] data = File.ReadAllBytes(textBoxStephano1DownloadFilename.Text);
-            byte[] payLoad = new byte[data.Length - 1];
+            byte[] payLoad = new byte[data.Length];
             Array.Copy(data, 0, payLoad, 0, payLoad.Length);
 
             packet cmd = stephano_1.getCmdCertificateSet_EraseFlashSegment(comboBoxStephanoIDownloadFlashSegmentType.SelectedItem.ToString());
@@ -539,7 +539,7 @@ namespace moduleforms
         private void buttonStephano1DownloadSelectFile_Click(object sender, EventArgs e)
         {
             string filename = string.Empty;
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            using OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
             openFileDialog1.RestoreDirectory = true;
 
@@ -624,6 +624,11 @@ namespace moduleforms
 
             //call function
             data = File.ReadAllBytes(textBoxStephano1DownloadFilename.Text);
+            if (data.Length > ushort.MaxValue)
+            {
+                _mainForm.outputMessage(textBoxStephano1DownloadFSFilename.Text + " is too large to be downloaded", GlobalVar.MESSAGE_COLOR_WARNING);
+                return;
+            }
             packet cmd = stephano_1.getCmdFS_Write(textBoxStephano1DownloadFSFilename.Text, 0, (ushort)data.Length);
 
             packet rxBuf;

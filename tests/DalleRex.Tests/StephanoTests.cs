@@ -295,7 +295,7 @@ namespace DalleRex.Tests
         }
 
         [Fact]
-        public void File_write_sends_the_file_after_the_prompt_and_reports_success()
+        public void File_and_flash_segment_writes_send_the_whole_file_after_the_prompt_and_report_success()
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "hello");
@@ -303,6 +303,11 @@ namespace DalleRex.Tests
             Tab<TextBox>("textBoxStephano1DownloadFSFilename").Text = "test.txt";
             Handler("buttonStephano1DownloadFSWrite_Click", null);
             Assert.True(WaitFor(() => Log.Contains("Download successfull")), Log);
+
+            Tab<ComboBox>("comboBoxStephanoIDownloadFlashSegmentType").SelectedItem = "client_cert";
+            Handler("buttonStephano1DownloadDownloadFlashSegment_Click", null);
+            Assert.True(WaitFor(() => Log.Contains("client_cert download successfull")), Log);
+            Assert.Contains("AT+SYSFLASH=1,\"client_cert\",0,5", Commands);
             File.Delete(file);
         }
     }
