@@ -491,9 +491,11 @@ namespace moduleforms
         {
             // For this particular command, we want to increase the packet timeout to 15s
             // Otherwise, one gets "Failed to join AP"
+            string ssid = textBoxStephano1ConnectSSID.Text;
+            string pw = textBoxStephano1ConnectPW.Text;
             await Task.Run(() =>
             {
-                _mainForm.printAndTransmitPacket(DalleRex.stephano_1.getCmdWiFiConnect(textBoxStephano1ConnectSSID.Text, textBoxStephano1ConnectPW.Text), 15000);
+                _mainForm.printAndTransmitPacket(DalleRex.stephano_1.getCmdWiFiConnect(ssid, pw), 15000);
             });
         }
 
