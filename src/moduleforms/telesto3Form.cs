@@ -1290,6 +1290,7 @@ public class telesto3Form : UserControl
                 break;
             case 1:
                 tbTelestoDataDestAddr.Enabled = true;
+                tbTelestoDataNetID.Enabled = false;
                 break;
             case 2:
             case 3:
