@@ -313,8 +313,8 @@ namespace moduleforms
                         {
                             cbThy1USparam.Items.Add(thyone_1.uartModes[i]);
                         }
-                        checkBoxThyFlowCtrl.Visible = true;
-                        checkBoxThyParity.Visible = true;
+                        checkBoxThyFlowCtrl.Visible = false;
+                        checkBoxThyParity.Visible = false;
                         cbThy1USparam.Enabled = true;
                         cbThy1USparam.SelectedIndex = 0;
                         buttonThy1USSet.Enabled = true;
