@@ -409,7 +409,7 @@ namespace moduleforms
             // 
             labelThy1GpDt.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             labelThy1GpDt.AutoSize = true;
-            labelThy1GpDt.Location = new Point(11, 386);
+            labelThy1GpDt.Location = new Point(11, 255);
             labelThy1GpDt.Margin = new Padding(4, 0, 4, 0);
             labelThy1GpDt.Name = "labelThy1GpDt";
             labelThy1GpDt.Size = new Size(110, 15);
