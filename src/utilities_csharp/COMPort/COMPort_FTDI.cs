@@ -386,12 +386,18 @@ namespace utilities_csharp.COMPort
                 uartRxThread = null;
             }
             processRxBytesfunc = null;
+            EventWaitHandle eventhandle = FTDI_eventhandle;
             FTDI_eventhandle = null;
 
             if (openSerialDevice != null)
             {
                 openSerialDevice.Close();
                 openSerialDevice = null;
+            }
+            if (eventhandle != null)
+            {
+                eventhandle.Set();
+                eventhandle.Dispose();
             }
 
             return COMPort_Interface_Errors.OK;
@@ -459,7 +465,7 @@ namespace utilities_csharp.COMPort
                 }
                 if (processRxBytesfunc == null)
                 {
-                    Thread.Sleep(Timeout.Infinite);
+                    Thread.Sleep(100);
                 }
                 else
                 {
@@ -678,7 +684,6 @@ namespace utilities_csharp.COMPort
 
                 }
 
-                current_bitmode = FTDI.FT_BIT_MODES.FT_BIT_MODE_CBUS_BITBANG;
                 byte bitpattern = 0;
                 ftStatus = openSerialDevice.GetPinStates(ref bitpattern);
                 if (ftStatus != FTDI.FT_STATUS.FT_OK)
@@ -716,6 +721,7 @@ namespace utilities_csharp.COMPort
                     status = "Error setting CBUS pin states.";
                     return COMPort_Interface_Errors.Error;
                 }
+                current_bitmode = FTDI.FT_BIT_MODES.FT_BIT_MODE_CBUS_BITBANG;
                 status = "OK";
                 return COMPort_Interface_Errors.OK;
             } catch (Exception ex)
