@@ -218,6 +218,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -323,6 +324,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         private void buttonTar1CmdDataRty_Click(object sender, EventArgs e)
@@ -512,6 +514,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -609,6 +612,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         private void buttonTar2CmdDataRty_Click(object sender, EventArgs e)
@@ -792,6 +796,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -888,6 +893,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         private void buttonTel1CmdDataRty_Click(object sender, EventArgs e)

@@ -178,6 +178,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -319,6 +320,7 @@ namespace DalleRex
 
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -546,6 +548,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -666,6 +669,7 @@ namespace DalleRex
 
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -906,6 +910,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -1025,6 +1030,7 @@ namespace DalleRex
 
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -1262,6 +1268,7 @@ namespace DalleRex
                     }
                 }
             });
+            WaitCursorSet(false);
         }
 
         /// <summary>
@@ -1381,6 +1388,7 @@ namespace DalleRex
 
                 }
             });
+            WaitCursorSet(false);
         }
         #endregion
       

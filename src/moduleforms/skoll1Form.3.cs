@@ -131,6 +131,7 @@ namespace moduleforms
                     if (payload_out.Count() != i) Thread.Sleep((int)Math.Max((int)pktInterval_ms - stopWatch.ElapsedMilliseconds, 0));
                 }
             });
+            _mainForm.WaitCursorSet(false);
             _mainForm.ControlEnable(buttonSkoll1GATTsWriteAttribute, true);
         }
 
@@ -204,6 +205,7 @@ namespace moduleforms
                     if (payload_out.Count() != i) Thread.Sleep((int)Math.Max((int)pktInterval_ms - stopWatch.ElapsedMilliseconds, 0));
                 }
             });
+            _mainForm.WaitCursorSet(false);
             _mainForm.ControlEnable(buttonSkoll1GATTsNotifyAttribute, true);
         }
 
@@ -385,6 +387,7 @@ namespace moduleforms
                     if (payload_out.Count() != i) Thread.Sleep((int)Math.Max((int)pktInterval_ms - stopWatch.ElapsedMilliseconds, 0));
                 }
             });
+            _mainForm.WaitCursorSet(false);
             _mainForm.ControlEnable(buttonSkoll1TransmitTransparent, true);
         }
 
@@ -445,6 +448,7 @@ namespace moduleforms
                     if (payload_out.Count() != i) Thread.Sleep((int)Math.Max((int)pktInterval_ms - stopWatch.ElapsedMilliseconds, 0));
                 }
             });
+            _mainForm.WaitCursorSet(false);
             _mainForm.ControlEnable(buttonSkoll1BTClassicTransmit, true);
         }
 

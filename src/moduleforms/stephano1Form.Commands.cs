@@ -173,6 +173,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
 
         private packet cmdStephano1SocketClose() => stephano_1.getCmdSocketClose(socketLinkID());

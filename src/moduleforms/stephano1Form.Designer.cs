@@ -351,6 +351,7 @@ namespace moduleforms
                     Thread.Sleep((int)pktInterval);
                 }
             });
+            _mainForm.WaitCursorSet(false);
 
             _mainForm.ControlEnable(buttonStephano1TransmitTransparent, true);
         }

@@ -122,6 +122,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
 
         private void buttonStephano1BLEEnableNotification_Click(object sender, EventArgs e)
@@ -292,6 +293,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
 
         private packet cmdStephano1BLEPeripheralIndicateClient()
@@ -376,6 +378,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
 
         private packet cmdStephano1BLEPeripheralSetChar()
@@ -486,6 +489,7 @@ namespace moduleforms
                     }
                 }
             });
+            _mainForm.WaitCursorSet(false);
         }
         #endregion
 
