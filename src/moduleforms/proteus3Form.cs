@@ -209,7 +209,7 @@ namespace moduleforms
 
         private void buttonProt3Passkey_Click(object sender, EventArgs e)
         {
-            if (!ascii_hex.OnlyDecInString(tbProt3Passkey.Text))
+            if (!ascii_hex.OnlyDecInString(tbProt3Passkey.Text) || tbProt3Passkey.Text.Length != 6)
             {
                 _mainForm.outputMessage("Enter valid 6 byte numeric pass key (0-9)", GlobalVar.MESSAGE_COLOR_WARNING);
                 return;

@@ -312,9 +312,8 @@ namespace moduleforms
         private packet cmdProt4Passkey()
         {
             GetConnectionID(out byte connID);
-            // Only decimal digits are accepted. The length is not checked here; the text box
-            // MaxLength of 6 caps typed input.
-            if (!utilities_csharp.general.ascii_hex.OnlyDecInString(tbProt4Passkey.Text))
+            // Only six decimal digits are accepted.
+            if (!utilities_csharp.general.ascii_hex.OnlyDecInString(tbProt4Passkey.Text) || tbProt4Passkey.Text.Length != 6)
             {
                 throw new Exception("Enter valid 6 byte numeric pass key (0-9)");
             }
