@@ -584,7 +584,7 @@ public partial class DalleRex : Form
         }
         else
         {
-            SaveFileDialog dialog = new()
+            using SaveFileDialog dialog = new()
             {
                 Filter = "Log files (*.log)|*.log|Text files (*.txt)|*.txt|All files (*.*)|*.*",
                 FilterIndex = 1,

@@ -945,7 +945,7 @@ namespace moduleforms
         /// </summary>
         private void buttonProt4GenerateAdvertisingContent_Click(object sender, EventArgs e)
         {
-            var adContentForm = new Form_AdvertisingContent();
+            using var adContentForm = new Form_AdvertisingContent();
             adContentForm.ShowDialog(this);
         }
 

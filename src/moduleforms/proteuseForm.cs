@@ -1015,7 +1015,8 @@ namespace moduleforms
         /// </summary>
         private void buttonProtEGenerateAdvertisingContent_Click(object sender, EventArgs e)
         {
-            new DalleRex.Form_AdvertisingContent().ShowDialog(this);
+            using var adContentForm = new DalleRex.Form_AdvertisingContent();
+            adContentForm.ShowDialog(this);
         }
         #endregion
         /// <summary>

@@ -275,7 +275,8 @@ namespace moduleforms
 
         private void buttonStephano1BLEGenerateAdvertisingContent_Click(object sender, EventArgs e)
         {
-            new DalleRex.Form_AdvertisingContent().ShowDialog(this);
+            using var adContentForm = new DalleRex.Form_AdvertisingContent();
+            adContentForm.ShowDialog(this);
         }
 
         private packet cmdStephano1BLEGetAdvertisingParams() => stephano_1.getCmdBLEGetAdvertisingParams();

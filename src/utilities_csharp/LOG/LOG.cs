@@ -44,7 +44,7 @@ namespace utilities_csharp.LOG
         {
             if (fileName == "")
             {
-                SaveFileDialog dialog = new SaveFileDialog { Filter = "Log files (*.log)|*.log|Text files (*.txt)|*.txt|All files (*.*)|*.*", RestoreDirectory = true };
+                using SaveFileDialog dialog = new SaveFileDialog { Filter = "Log files (*.log)|*.log|Text files (*.txt)|*.txt|All files (*.*)|*.*", RestoreDirectory = true };
                 if (dialog.ShowDialog() != DialogResult.OK)
                     return;
                 fileName = dialog.FileName;
