@@ -281,6 +281,16 @@ namespace DalleRex.Tests
         }
 
         [Fact]
+        public void Ticked_cipher_suites_are_sent_with_the_codes_of_the_suites_shown()
+        {
+            var list = Tab<CheckedListBox>("chkListBoxStephano1CipherSuites");
+            foreach (string suite in new[] { "TLS_ECDHE_ECDSA_WITH_CAMELLIA_256_GCM_SHA384 ", "TLS_ECDH_RSA_WITH_AES_128_CBC_SHA " })
+                list.SetItemChecked(list.Items.Cast<string>().ToList().FindIndex(s => s.Contains(suite)), true);
+            Handler("button_MouseEnter", Tab<Button>("buttonStephano1SetCipherSuites"));
+            Assert.Equal("AT+SSLCIPHER=2,0xC087,0xC00E", Preview);
+        }
+
+        [Fact]
         public void Boxes_bound_to_the_same_list_keep_their_own_choice()
         {
             foreach (var (names, choices) in new[] {
