@@ -1057,6 +1057,7 @@ namespace moduleforms
                 // ID is not read in this mode.
                 case 1:
                     tbThebe2DataDestAddr.Enabled = true;
+                    tbThebe2DataNetID.Enabled = false;
                     return;
                 case 2:
                 case 3:
