@@ -692,7 +692,7 @@ namespace moduleforms
 
                 // Issue FileClose to finish
                 await Task.Run(() =>
-                    _mainForm.printAndTransmitPacket(new AT_Command("FileClose", $"{textBoxFileID.Text},,"))
+                    _mainForm.printAndTransmitPacket(new AT_Command("FileClose", $"{fileId},,"))
                 );
             }
             }
