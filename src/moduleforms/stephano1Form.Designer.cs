@@ -348,7 +348,7 @@ namespace moduleforms
 
                     _mainForm.printAndTransmitPacket(pkt, 3000);
 
-                    Thread.Sleep((int)pktInterval);
+                    if (payload.Count() != i) Thread.Sleep(Math.Max((int)pktInterval - (int)pktStopwatch.ElapsedMilliseconds, 0));
                 }
             });
             _mainForm.WaitCursorSet(false);
