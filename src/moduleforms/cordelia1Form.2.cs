@@ -645,56 +645,56 @@ namespace moduleforms
 
             try
             {
-            using OpenFileDialog openFileDialog = new OpenFileDialog();
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
-            {
-                string filePath = openFileDialog.FileName;
-                byte[] txData = File.ReadAllBytes(filePath);
-                int fileSize = txData.Length;
-                CurrentFileSize = fileSize.ToString();
-                string fileOpenArg = $"{fileName},WRITE|CREATE,{fileSize}";
-                await Task.Run(() =>
-                    _mainForm.printAndTransmitPacket(new AT_Command("FileOpen", fileOpenArg))
-                );
-                await Task.Delay(1000);
-
-                // Parse the returned file ID from the GUI
-                if (!int.TryParse(textBoxFileID.Text, out int fileId))
+                using OpenFileDialog openFileDialog = new OpenFileDialog();
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    _mainForm.outputMessage("Invalid file ID after FileOpen", GlobalVar.MESSAGE_COLOR_WARNING);
-                    buttonUploadFile.Enabled = true;
-                    return;
-                }
-                string dataFormat = comboBoxFileDataFormat.SelectedItem.ToString();
-
-
-                if (checkBox_fileoperationenryptbase64.Checked)
-                {
-                    txData = Convert.ToBase64String(txData).Select(c => (byte)c).ToArray();
-                }
-
-                // Chunk the file data and issue FileWrite commands
-                int chunkSize = 512;
-                int totalLength = txData.Length;
-                int offset = 0;
-                while (offset < totalLength)
-                {
-                    int bytesToSend = Math.Min(chunkSize, totalLength - offset);
-                    byte[] chunk = txData.Skip(offset).Take(bytesToSend).ToArray();
-                    string chunkStr = Encoding.Default.GetString(chunk);
-                    string arg = $"{fileId},{offset},{dataFormat},{bytesToSend},{chunkStr}";
-
+                    string filePath = openFileDialog.FileName;
+                    byte[] txData = File.ReadAllBytes(filePath);
+                    int fileSize = txData.Length;
+                    CurrentFileSize = fileSize.ToString();
+                    string fileOpenArg = $"{fileName},WRITE|CREATE,{fileSize}";
                     await Task.Run(() =>
-                        _mainForm.printAndTransmitPacket(new AT_Command("FileWrite", arg))
+                        _mainForm.printAndTransmitPacket(new AT_Command("FileOpen", fileOpenArg))
                     );
-                    offset += bytesToSend;
-                }
+                    await Task.Delay(1000);
 
-                // Issue FileClose to finish
-                await Task.Run(() =>
-                    _mainForm.printAndTransmitPacket(new AT_Command("FileClose", $"{fileId},,"))
-                );
-            }
+                    // Parse the returned file ID from the GUI
+                    if (!int.TryParse(textBoxFileID.Text, out int fileId))
+                    {
+                        _mainForm.outputMessage("Invalid file ID after FileOpen", GlobalVar.MESSAGE_COLOR_WARNING);
+                        buttonUploadFile.Enabled = true;
+                        return;
+                    }
+                    string dataFormat = comboBoxFileDataFormat.SelectedItem.ToString();
+
+
+                    if (checkBox_fileoperationenryptbase64.Checked)
+                    {
+                        txData = Convert.ToBase64String(txData).Select(c => (byte)c).ToArray();
+                    }
+
+                    // Chunk the file data and issue FileWrite commands
+                    int chunkSize = 512;
+                    int totalLength = txData.Length;
+                    int offset = 0;
+                    while (offset < totalLength)
+                    {
+                        int bytesToSend = Math.Min(chunkSize, totalLength - offset);
+                        byte[] chunk = txData.Skip(offset).Take(bytesToSend).ToArray();
+                        string chunkStr = Encoding.Default.GetString(chunk);
+                        string arg = $"{fileId},{offset},{dataFormat},{bytesToSend},{chunkStr}";
+
+                        await Task.Run(() =>
+                            _mainForm.printAndTransmitPacket(new AT_Command("FileWrite", arg))
+                        );
+                        offset += bytesToSend;
+                    }
+
+                    // Issue FileClose to finish
+                    await Task.Run(() =>
+                        _mainForm.printAndTransmitPacket(new AT_Command("FileClose", $"{fileId},,"))
+                    );
+                }
             }
             catch (Exception ex)
             {
