@@ -1,5 +1,5 @@
 /*
- * The fields of the controls that InitializeComponent creates (cordelia1Form.4.cs), and the form's state.
+ * The fields of the controls that InitializeComponent creates (cordelia1Form.InitializeComponent.Designer.cs), and the form's state.
  */
 namespace moduleforms
 {

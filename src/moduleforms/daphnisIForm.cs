@@ -18,7 +18,7 @@ namespace moduleforms
     [SupportedOSPlatform("windows")]
     public partial class daphnisIForm : UserControl
     {
-#if false // repeats the limit tables of daphnisIForm.3.Designer.cs, which the build takes
+#if false // repeats the limit tables of daphnisIForm.SettingLimits.cs, which the build takes
         /// <summary>
         /// Holds bounds for the two general settings that have an entry, and no other
         /// General_Setting key is present. Reading a missing key through the dictionary indexer

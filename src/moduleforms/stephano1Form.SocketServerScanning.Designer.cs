@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 /*!
-    @file stephano1Form.cs
+    @file stephano1Form.SocketServerScanning.Designer.cs
 
     @brief Graphical user interface and functionality for module Stephano1.
 */
