@@ -1,4 +1,4 @@
-// The implicit usings of the Windows Forms SDK that the first commit was written for.
+// The implicit usings of the Windows Forms SDK.
 global using System;
 global using System.Collections.Generic;
 global using System.Drawing;

@@ -1,4 +1,4 @@
-// Members of newer .NET that the first commit calls and net48 lacks.
+// Members of newer .NET that the code calls and net48 lacks.
 namespace System.Runtime.Versioning
 {
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
