@@ -590,7 +590,7 @@ namespace moduleforms
         #region BLE SPP
         private packet cmdStephano1BLESPPGetTranslinkInterval()
         {
-            return stephano_1.getCmdBLEGet_SavelinkInterval();
+            return stephano_1.getCmdBLEGet_TranslinkInterval();
         }
 
         private packet cmdStephano1BLESPPSetTranslinkInterval()
@@ -599,7 +599,7 @@ namespace moduleforms
             {
                 throw new Exception("Invalid transmission interval [0,1000]");
             }
-            return stephano_1.getCmdBLESet_SavelinkInterval((ushort)value);
+            return stephano_1.getCmdBLESet_TranslinkInterval(value);
         }
 
         private packet cmdStephano1BLESPPGetConfiguration()

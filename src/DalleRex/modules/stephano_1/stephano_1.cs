@@ -426,8 +426,8 @@ namespace DalleRex
         public static packet getCmdBLEGet_Pairing_Key() => new AT_Command("BLESETKEY", "?");
 
         // transparent transmission interval [ms]
-        public static packet getCmdBLEGet_SavelinkInterval() => new AT_Command("TRANSINTVL", "?");
-        public static packet getCmdBLESet_SavelinkInterval(ushort interval_ms) => new AT_Command("TRANSINTVL", $"{interval_ms}");
+        public static packet getCmdBLEGet_TranslinkInterval() => new AT_Command("TRANSINTVL", "?");
+        public static packet getCmdBLESet_TranslinkInterval(ushort interval_ms) => new AT_Command("TRANSINTVL", $"{interval_ms}");
 
         public static packet getCmdBLEGet_SPP_Configuration() => new AT_Command("BLESPPCFG", "?");
         public static packet getCmdBLESet_SPP_Configuration(byte enable, byte tx_srv, byte tx_char, byte rx_srv, byte rx_char, byte autoconnect)
