@@ -30,12 +30,12 @@ namespace moduleforms
                     {
                         byteToSet[0] |= thyone_1.UARTCONFIGINDEX_PARITY_FLAG;
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(4, byteToSet);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteToSet);
                     break;
                 case thyone_1.userSettings.UART_MODE:
-                    byte[] byteToSetUartConfig = new byte[1];
-                    byteToSetUartConfig[0] = (byte)cbThy1USparam.SelectedIndex;
-                    packetToReturn = thyone_1.getUserSettingSet(5, byteToSetUartConfig);
+                    byte[] byteToSetUartMode = new byte[1];
+                    byteToSetUartMode[0] = (byte)cbThy1USparam.SelectedIndex;
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteToSetUartMode);
                     break;
                 case thyone_1.userSettings.UART_TRANSPARENT_TIMEOUT:
                     byte[] byteUartTransTO = new byte[1];
@@ -43,17 +43,17 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid flag value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(6, byteUartTransTO);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteUartTransTO);
                     break;
                 case thyone_1.userSettings.RF_CHANNEL:
                     byte[] byteToSetRFChannel = new byte[1];
                     byteToSetRFChannel[0] = thyone_1.rfChannels[cbThy1USparam.SelectedIndex];
-                    packetToReturn = thyone_1.getUserSettingSet(7, byteToSetRFChannel);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteToSetRFChannel);
                     break;
                 case thyone_1.userSettings.ENCRYPTION_MODE:
                     byte[] ByteToSetEncryptionMode = new byte[1];
                     ByteToSetEncryptionMode[0] = thyone_1.encryptionModes[cbThy1USparam.SelectedIndex];
-                    packetToReturn = thyone_1.getUserSettingSet(8, ByteToSetEncryptionMode);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetEncryptionMode);
                     break;
                 case thyone_1.userSettings.RF_PROFILE:
                     byte[] ByteToSetRFProfile = new byte[1];
@@ -65,7 +65,7 @@ namespace moduleforms
                             throw new Exception("This profile is not supported by Thyone-e");
                         }
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(9, ByteToSetRFProfile);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetRFProfile);
                     break;
                 case thyone_1.userSettings.RF_NUM_RETRIES:
                     byte[] ByteToSetNumRetries = new byte[1];
@@ -73,7 +73,7 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(10, ByteToSetNumRetries);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetNumRetries);
                     break;
                 case thyone_1.userSettings.MAC_DOUBLEPACKETCLEARTIME:
                     byte[] ByteToSetdoublePacketClearTime = new byte[1];
@@ -81,7 +81,7 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(31, ByteToSetdoublePacketClearTime);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetdoublePacketClearTime);
                     break;
                 case thyone_1.userSettings.CONFIGFLAGS:
                     byte[] ByteToSetConfigFlags = new byte[1];
@@ -89,7 +89,7 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(30, ByteToSetConfigFlags);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetConfigFlags);
                     break;
                 case thyone_1.userSettings.RF_TX_POWER:
                     byte[] ByteToSetRFtransmitPower = new byte[1];
@@ -101,7 +101,7 @@ namespace moduleforms
                             throw new Exception("This output power is not supported by Thyone-e");
                         }
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(11, ByteToSetRFtransmitPower);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetRFtransmitPower);
                     break;
                 case thyone_1.userSettings.RF_REPEATER_THRESHOLD:
                     sbyte[] SbyteToSetRfRepThres = new sbyte[1];
@@ -111,7 +111,7 @@ namespace moduleforms
                     }
                     byte[] ByteToSetRfRepThres = new byte[1];
                     Buffer.BlockCopy(SbyteToSetRfRepThres, 0, ByteToSetRfRepThres, 0, 1);
-                    packetToReturn = thyone_1.getUserSettingSet(29, ByteToSetRfRepThres);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetRfRepThres);
                     break;
                 case thyone_1.userSettings.RF_RP_NUM_SLOTS:
                     byte[] ByteToSetRfRepSlots = new byte[1];
@@ -119,7 +119,7 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(12, ByteToSetRfRepSlots);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, ByteToSetRfRepSlots);
                     break;
                 case thyone_1.userSettings.MAC_SOURCE_ADDRESS:
                     byte[] byteSrcAddr = new byte[4];
@@ -128,7 +128,7 @@ namespace moduleforms
                         throw new Exception("Enter valid  4 byte address(hex)");
                     }
                     byteSrcAddr = ascii_hex.Hex2Hex(tbThy1USparam.Text);
-                    packetToReturn = thyone_1.getUserSettingSet(16, byteSrcAddr);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteSrcAddr);
                     break;
                 case thyone_1.userSettings.MAC_DEST_ADDRESS:
                     byte[] byteDestAddr = new byte[4];
@@ -137,7 +137,7 @@ namespace moduleforms
                         throw new Exception("Enter valid  4 byte address(hex)");
                     }
                     byteDestAddr = ascii_hex.Hex2Hex(tbThy1USparam.Text);
-                    packetToReturn = thyone_1.getUserSettingSet(17, byteDestAddr);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteDestAddr);
                     break;
                 case thyone_1.userSettings.MAC_GROUP_ID:
                     byte[] byteGrpId = new byte[1];
@@ -146,12 +146,12 @@ namespace moduleforms
                         throw new Exception("Enter valid 1 byte ID(hex)");
                     }
                     byteGrpId = ascii_hex.Hex2Hex(tbThy1USparam.Text);
-                    packetToReturn = thyone_1.getUserSettingSet(18, byteGrpId);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteGrpId);
                     break;
                 case thyone_1.userSettings.MAC_TRANSPARENT_ADDR_MODE:
                     byte[] byteAddrMode = new byte[1];
                     byteAddrMode[0] = (byte)cbThy1USparam.SelectedIndex;
-                    packetToReturn = thyone_1.getUserSettingSet(19, byteAddrMode);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteAddrMode);
                     break;
                 case thyone_1.userSettings.MAC_ENCRYPTION_KEY:
                     byte[] byteEncKeyParam = new byte[16];
@@ -164,7 +164,7 @@ namespace moduleforms
                         throw new Exception("Enter a valid 16 byte hex key");
                     }
                     byteEncKeyParam = ascii_hex.Hex2Hex(tbThy1USparam.Text);
-                    packetToReturn = thyone_1.getUserSettingSet(20, byteEncKeyParam);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteEncKeyParam);
                     break;
                 case thyone_1.userSettings.MAC_TTL:
                     byte[] byteTtlParam = new byte[1];
@@ -172,7 +172,7 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(21, byteTtlParam);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteTtlParam);
                     break;
                 case thyone_1.userSettings.CCA_MODE:
                     if (is_thyone_e)
@@ -181,7 +181,7 @@ namespace moduleforms
                     }
                     byte[] CCAModeToSend = new byte[1];
                     CCAModeToSend[0] = thyone_1.ccaModes[cbThy1USparam.SelectedIndex];
-                    packetToReturn = thyone_1.getUserSettingSet(22, CCAModeToSend);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, CCAModeToSend);
                     break;
                 case thyone_1.userSettings.CCA_THRESHOLD:
                     if (is_thyone_e)
@@ -193,17 +193,17 @@ namespace moduleforms
                     {
                         throw new Exception("Invalid value");
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(23, CCAThresToSend);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, CCAThresToSend);
                     break;
                 case thyone_1.userSettings.GPIO_BLOCK_REMOTE_GPIO_CFG:
                     byte[] byteGpioRemote = new byte[1];
                     byteGpioRemote[0] = thyone_1.gpioBlockModes[cbThy1USparam.SelectedIndex];
-                    packetToReturn = thyone_1.getUserSettingSet(24, byteGpioRemote);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteGpioRemote);
                     break;
                 case thyone_1.userSettings.UART_TRANSP_ETX_CONFIG:
                     byte[] byteEtxConfig = new byte[1];
                     byteEtxConfig[0] = (byte)cbThy1USparam.SelectedIndex;
-                    packetToReturn = thyone_1.getUserSettingSet(25, byteEtxConfig);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteEtxConfig);
                     break;
                 case thyone_1.userSettings.UART_TRANSP_ETX:
                     byte[] byteETXValue;
@@ -237,12 +237,12 @@ namespace moduleforms
                         }
                         byteETXValue = ascii_hex.Hex2Hex(tbThy1USparam.Text);
                     }
-                    packetToReturn = thyone_1.getUserSettingSet(26, byteETXValue);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteETXValue);
                     break;
                 case thyone_1.userSettings.UART_TRANSP_ESC_ENABLE:
                     byte[] byteESCEnable = new byte[1];
                     byteESCEnable[0] = (byte)cbThy1USparam.SelectedIndex;
-                    packetToReturn = thyone_1.getUserSettingSet(27, byteESCEnable);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteESCEnable);
                     break;
                 case thyone_1.userSettings.UART_TRANSP_ESC:
                     byte[] byteESC = new byte[3];
@@ -255,7 +255,7 @@ namespace moduleforms
                         throw new Exception("Enter a valid 3 byte hex sequence");
                     }
                     byteESC = ascii_hex.Hex2Hex(tbThy1USparam.Text);
-                    packetToReturn = thyone_1.getUserSettingSet(28, byteESC);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteESC);
                     break;
                 case thyone_1.userSettings.MODULE_MODE:
                     byte[] byteModule = new byte[1];
@@ -268,7 +268,7 @@ namespace moduleforms
                         throw new Exception("Parameter value not supported");
                     }
                     byteModule[0] = byteModeValue;
-                    packetToReturn = thyone_1.getUserSettingSet(32, byteModule);
+                    packetToReturn = thyone_1.getUserSettingSet((byte)chosenUserSetting, byteModule);
                     break;
                 default:
                     throw new Exception("Invalid user setting");
