@@ -228,7 +228,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (discovery_mode_int > (int)0 || discovery_mode_int < (int)0)
+            if (discovery_mode_int > 0 || discovery_mode_int < 0)
             {
                 throw new Exception("Value must be 0");
             }
@@ -238,7 +238,7 @@ namespace moduleforms
             byte advertisement_type = (byte)comboBoxSkoll1_BLEGAP_Advertising_Controls_AdvertisementType.SelectedIndex;
 
             // Channel Bitmask
-            byte channel_bitmask = (byte)0;
+            byte channel_bitmask = 0;
             if (checkBoxSkoll1_BLEGAP_Advertising_Controls_Channels_37.Checked)
             {
                 channel_bitmask = (byte)(channel_bitmask + 0x01);
@@ -258,7 +258,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (highduty_interval_ms > (int)10240 || highduty_interval_ms < (int)20)
+            if (highduty_interval_ms > 10240 || highduty_interval_ms < 20)
             {
                 throw new Exception("Value must be within 20-10240 ms");
             }
@@ -270,7 +270,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (highduty_duration_s > (int)1000 || highduty_duration_s < (int)0)
+            if (highduty_duration_s > 1000 || highduty_duration_s < 0)
             {
                 throw new Exception("Value must be within 0-1000 s");
             }
@@ -282,7 +282,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (lowduty_interval_ms > (int)10240 || lowduty_interval_ms < (int)20)
+            if (lowduty_interval_ms > 10240 || lowduty_interval_ms < 20)
             {
                 throw new Exception("Value must be within 20-10240 ms");
             }
@@ -294,7 +294,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (lowduty_duration_s > (int)1000 || lowduty_duration_s < (int)0)
+            if (lowduty_duration_s > 1000 || lowduty_duration_s < 0)
             {
                 throw new Exception("Value must be within 0-1000 s");
             }
@@ -306,7 +306,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid flag value");
             }
-            if (advertising_flags_int > (int)3 || advertising_flags_int < (int)0)
+            if (advertising_flags_int > 3 || advertising_flags_int < 0)
             {
                 throw new Exception("Value must be within 0-3");
             }
@@ -466,7 +466,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (discovery_mode_int > (int)2 || discovery_mode_int < (int)0)
+            if (discovery_mode_int > 2 || discovery_mode_int < 0)
             {
                 throw new Exception("Discovery mode value must be between 0-2");
             }
@@ -476,7 +476,7 @@ namespace moduleforms
             byte advertisement_type = (byte)comboBoxSkoll1_BLEGAP_Advertising_Controls_AdvertisementType.SelectedIndex;
 
             // Channel Bitmask
-            byte channel_bitmask = (byte)0;
+            byte channel_bitmask = 0;
             if (checkBoxSkoll1_BLEGAP_Advertising_Controls_Channels_37.Checked)
             {
                 channel_bitmask = (byte)(channel_bitmask + 0x01);
@@ -496,7 +496,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (highduty_interval_ms > (int)10240 || highduty_interval_ms < (int)20)
+            if (highduty_interval_ms > 10240 || highduty_interval_ms < 20)
             {
                 throw new Exception("Value must be within 20-10240 ms");
             }
@@ -508,7 +508,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (highduty_duration_s > (int)1000 || highduty_duration_s < (int)0)
+            if (highduty_duration_s > 1000 || highduty_duration_s < 0)
             {
                 throw new Exception("Value must be within 0-1000 s");
             }
@@ -520,7 +520,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (lowduty_interval_ms > (int)10240 || lowduty_interval_ms < (int)20)
+            if (lowduty_interval_ms > 10240 || lowduty_interval_ms < 20)
             {
                 throw new Exception("Value must be within 20-10240 ms");
             }
@@ -532,7 +532,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid interval");
             }
-            if (lowduty_duration_s > (int)1000 || lowduty_duration_s < (int)0)
+            if (lowduty_duration_s > 1000 || lowduty_duration_s < 0)
             {
                 throw new Exception("Value must be within 0-1000 s");
             }
@@ -544,7 +544,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid flag value");
             }
-            if (advertising_flags_int > (int)3 || advertising_flags_int < (int)0)
+            if (advertising_flags_int > 3 || advertising_flags_int < 0)
             {
                 throw new Exception("Value must be within 0-3");
             }
@@ -579,7 +579,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (scan_interval_ms > (int)10240 || scan_interval_ms < 2.5)
+            if (scan_interval_ms > 10240 || scan_interval_ms < 2.5)
             {
                 throw new Exception("Value must be within 2.5-10240 ms");
             }
@@ -591,7 +591,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (scan_window_ms > (int)10240 || scan_window_ms < 2.5)
+            if (scan_window_ms > 10240 || scan_window_ms < 2.5)
             {
                 throw new Exception("Value must be within 2.5-10240 ms");
             }
@@ -606,7 +606,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (whitelist_filter_policy_int > (int)0 || whitelist_filter_policy_int < (int)0)
+            if (whitelist_filter_policy_int > 0 || whitelist_filter_policy_int < 0)
             {
                 throw new Exception("Value must be 0");
             }
@@ -621,7 +621,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (scan_timeout_s > (int)255 || scan_timeout_s < (int)0)
+            if (scan_timeout_s > 255 || scan_timeout_s < 0)
             {
                 throw new Exception("Value must be within 0-255 s");
             }
@@ -646,7 +646,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (scan_interval_ms > (int)10240 || scan_interval_ms < 2.5)
+            if (scan_interval_ms > 10240 || scan_interval_ms < 2.5)
             {
                 throw new Exception("Value must be within 2.5-10240 ms");
             }
@@ -658,7 +658,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (scan_window_ms > (int)10240 || scan_window_ms < 2.5)
+            if (scan_window_ms > 10240 || scan_window_ms < 2.5)
             {
                 throw new Exception("Value must be within 2.5-10240 ms");
             }
@@ -673,7 +673,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (whitelist_filter_policy_int > (int)0 || whitelist_filter_policy_int < (int)0)
+            if (whitelist_filter_policy_int > 0 || whitelist_filter_policy_int < 0)
             {
                 throw new Exception("Value must be 0");
             }
@@ -688,7 +688,7 @@ namespace moduleforms
             {
                 throw new Exception("This is not a valid value");
             }
-            if (scan_timeout_s > (int)255 || scan_timeout_s < (int)0)
+            if (scan_timeout_s > 255 || scan_timeout_s < 0)
             {
                 throw new Exception("Value must be within 0-255 s");
             }

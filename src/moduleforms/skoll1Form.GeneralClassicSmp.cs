@@ -505,7 +505,7 @@ namespace moduleforms
 
 
                         // Create cccd for notify characteristics
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, (ushort)(0x0004), "02290000");
+                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
                         _mainForm.printAndTransmitPacket(x);
                     }
                     break;
@@ -547,7 +547,7 @@ namespace moduleforms
                         _mainForm.printAndTransmitPacket(x);
 
                         // Create cccd for notify characteristics
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, (ushort)(0x0004), "02290000");
+                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
                         _mainForm.printAndTransmitPacket(x);
                     }
                     break;
@@ -562,7 +562,7 @@ namespace moduleforms
                         _mainForm.printAndTransmitPacket(x);
 
                         // Create cccd for notify characteristics
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, (ushort)(0x0004), "02290000");
+                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
                         _mainForm.printAndTransmitPacket(x);
                     }
                     break;

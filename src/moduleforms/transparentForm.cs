@@ -154,15 +154,15 @@ namespace moduleforms
                         switch (send_on_enter)
                         {
                             case Send_on_enter_t.CR_LF:
-                                byte[] cr_lf = new byte[] { System.Convert.ToByte(0x0D), System.Convert.ToByte(0x0A) };
+                                byte[] cr_lf = new byte[] { 0x0D, 0x0A };
                                 arr = payload[i - 1].Concat(cr_lf).ToArray();
                                 break;
                             case Send_on_enter_t.CR:
-                                byte[] cr = new byte[] { System.Convert.ToByte(0x0D) };
+                                byte[] cr = new byte[] { 0x0D };
                                 arr = payload[i - 1].Concat(cr).ToArray();
                                 break;
                             case Send_on_enter_t.LF:
-                                byte[] lf = new byte[] { System.Convert.ToByte(0x0A) };
+                                byte[] lf = new byte[] { 0x0A };
                                 arr = payload[i - 1].Concat(lf).ToArray();
                                 break;
                             case Send_on_enter_t.Custom:
