@@ -185,7 +185,7 @@ namespace DalleRex.modules.daphnis_1_family
         public static packet getCmdGetGeneralSetting(General_Setting general_setting, Setting_Type setting_type)
         {
             string commandName = Enum.GetName(typeof(General_Setting), general_setting).ToUpper().Replace("_", "");
-            commandName += ((int)setting_type == (int)Setting_Type.UserSetting) ? "US" : "RS";
+            commandName += (setting_type == Setting_Type.UserSetting) ? "US" : "RS";
 
             return new AT_Command(commandName, "?");
         }
@@ -322,7 +322,7 @@ namespace DalleRex.modules.daphnis_1_family
         {
             string commandName = Enum.GetName(typeof(P2P_Setting), p2p_setting);
             commandName = commandName.ToUpper().Replace("_", "").Replace("MACDESTADDR", "MACDSTADDR");
-            commandName = "P2P" + commandName + ((int)setting_type == (int)Setting_Type.UserSetting ? "US" : "RS");
+            commandName = "P2P" + commandName + (setting_type == Setting_Type.UserSetting ? "US" : "RS");
 
             return new AT_Command(commandName, "?");
         }
@@ -342,14 +342,14 @@ namespace DalleRex.modules.daphnis_1_family
         // See page 51 of AN0056 - DAPHNIS-1 UART Interface User Guide
         public static packet getCmdSetP2PTXPowerSetting(Setting_Type setting_type, byte tx_power)
         {
-            string commandName = "P2PTXPOWER" + ((int)setting_type == (int)Setting_Type.UserSetting ? "US" : "RS");
+            string commandName = "P2PTXPOWER" + (setting_type == Setting_Type.UserSetting ? "US" : "RS");
             return new AT_Command(commandName, $"{tx_power}");
         }
 
         // See page 52 of AN0056 - DAPHNIS-1 UART Interface User Guide
         public static packet getCmdSetP2PRFChannelSetting(Setting_Type setting_type, byte rf_channel)
         {
-            string commandName = "P2PRFCHANNEL" + ((int)setting_type == (int)Setting_Type.UserSetting ? "US" : "RS");
+            string commandName = "P2PRFCHANNEL" + (setting_type == Setting_Type.UserSetting ? "US" : "RS");
             return new AT_Command(commandName, $"{rf_channel}");
         }
 
