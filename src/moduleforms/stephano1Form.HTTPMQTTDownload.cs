@@ -150,20 +150,20 @@ namespace moduleforms
 
         private async void buttonStephano1HTTPSetURL_Click(object sender, EventArgs e)
         {
-            string URL = textBoxStephano1HTTPSetURL.Text;
+            string url = textBoxStephano1HTTPSetURL.Text;
 
             await Task.Run(() =>
             {
                 packet cmd;
-                if (string.IsNullOrEmpty(URL))
+                if (string.IsNullOrEmpty(url))
                 {
                     cmd = stephano_1.getCmdHTTP_SetURLCfg(0);
                     _mainForm.printAndTransmitPacket(cmd);
                 }
                 else
                 {
-                    byte[] url = ascii_hex.Ascii2Hex(URL);
-                    cmd = stephano_1.getCmdHTTP_SetURLCfg((ushort)url.Length);
+                    byte[] URL = ascii_hex.Ascii2Hex(url);
+                    cmd = stephano_1.getCmdHTTP_SetURLCfg((ushort)URL.Length);
 
                     packet rxBuf;
                     _mainForm.printAndTransmitPacket(cmd, 5000, new byte[] { (byte)'>', (byte)'\r', (byte)'\n' }, out rxBuf);
@@ -171,7 +171,7 @@ namespace moduleforms
                     if (">" == rxBuf.getString().Replace("\r", "").Replace("\n", ""))
                     {
                         packet _rxBuf;
-                        _mainForm.printAndTransmitPacket(url, 5000, out _rxBuf);
+                        _mainForm.printAndTransmitPacket(URL, 5000, out _rxBuf);
                     }
                 }
             });
