@@ -88,32 +88,27 @@ namespace moduleforms
 
         packet cmdWlanSetMode()
         {
-            string localComboType = comboBoxWlanMode.SelectedItem.ToString();
-            return new AT_Command("wlansetmode", localComboType);
+            return new AT_Command("wlansetmode", comboBoxWlanMode.SelectedItem.ToString());
         }
 
         packet cmdSetCountryCode()
         {
-            string localComboType = "general,country_code,"+comboBoxCountryCode.SelectedItem.ToString();
-            return new AT_Command("wlanset", localComboType);
+            return new AT_Command("wlanset", "general,country_code,"+comboBoxCountryCode.SelectedItem.ToString());
         }
 
         packet cmdSetTXPowerSTA()
         {
-            string localComboType = "general,STA_TX_POWER," + comboBoxTXpowerSTA.SelectedItem.ToString();
-            return new AT_Command("wlanset", localComboType);
+            return new AT_Command("wlanset", "general,STA_TX_POWER," + comboBoxTXpowerSTA.SelectedItem.ToString());
         }
 
         packet cmdSetTXpowerAp()
         {
-            string localComboType = "general,AP_TX_POWER," + comboBoxTXPowerAP.SelectedItem.ToString();
-            return new AT_Command("wlanset", localComboType);
+            return new AT_Command("wlanset", "general,AP_TX_POWER," + comboBoxTXPowerAP.SelectedItem.ToString());
         }
 
         packet cmdEntServAuth()
         {
-            string localComboType = "general,disable_ent_server_auth," + comboBoxEntSrvAuth.SelectedItem.ToString();
-            return new AT_Command("wlanset", localComboType);
+            return new AT_Command("wlanset", "general,disable_ent_server_auth," + comboBoxEntSrvAuth.SelectedItem.ToString());
         }
 
 
