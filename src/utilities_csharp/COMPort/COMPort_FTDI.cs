@@ -307,11 +307,11 @@ namespace utilities_csharp.COMPort
                 sent = 0;
                 return COMPort_Interface_Errors.COM_is_Closed;
             }
-            uint convertlength = 0;
-            switch (openSerialDevice.Write(toSend, (uint)length, ref convertlength))
+            uint bytesWritten = 0;
+            switch (openSerialDevice.Write(toSend, (uint)length, ref bytesWritten))
             {
                 case FTDI.FT_STATUS.FT_OK:
-                    sent = (int)convertlength;
+                    sent = (int)bytesWritten;
                     ret = COMPort_Interface_Errors.OK;
                     break;
                 case FTDI.FT_STATUS.FT_IO_ERROR:
