@@ -443,20 +443,20 @@ namespace moduleforms {
                         // ushort.TryParse rejects empty text, signs and non-digits. The separate
                         // check below then enforces the upper bound of 0x28a, which is 650, so
                         // "651" is refused.
-                        if (!ushort.TryParse(tbProt2USparam.Text, out ushort val1)) {
+                        if (!ushort.TryParse(tbProt2USparam.Text, out ushort advTimeout)) {
                             _mainForm.outputMessage("Enter a valid time out value (0-650)", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        if (val1 > 0x28a) {
+                        if (advTimeout > 0x28a) {
                             _mainForm.outputMessage("Enter a valid time out value (0-650)", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
 
                         // BitConverter.GetBytes yields the two bytes in the machine's byte order.
                         // For 650 on a little-endian host, that is {0x8A, 0x02}.
-                        var _val = BitConverter.GetBytes(val1);
-                        _val.Reverse();
-                        pkt = proteus_2.getCmdAdvToutSetUS(_val);
+                        var advTimeoutBytes = BitConverter.GetBytes(advTimeout);
+                        advTimeoutBytes.Reverse();
+                        pkt = proteus_2.getCmdAdvToutSetUS(advTimeoutBytes);
 
 
                         break;
@@ -479,29 +479,29 @@ namespace moduleforms {
                     case proteus_2.userSettings.RF_SecFlags:
                         // byte.TryParse accepts 0 to 255, but the two-character MaxLength set for
                         // this setting limits entry to 0 to 99.
-                        if (!byte.TryParse(tbProt2USparam.Text, out byte val4)) {
+                        if (!byte.TryParse(tbProt2USparam.Text, out byte secFlags)) {
                             _mainForm.outputMessage("Enter a valid security flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        pkt = proteus_2.getCmdSecFlagSetUS(val4);
+                        pkt = proteus_2.getCmdSecFlagSetUS(secFlags);
 
 
                         break;
                     case proteus_2.userSettings.RF_ScanFlags:
-                        if (!byte.TryParse(tbProt2USparam.Text, out byte val2)) {
+                        if (!byte.TryParse(tbProt2USparam.Text, out byte scanFlags)) {
                             _mainForm.outputMessage("Enter a valid scan flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        pkt = proteus_2.getCmdScanFlagSetUS(val2);
+                        pkt = proteus_2.getCmdScanFlagSetUS(scanFlags);
 
 
                         break;
                     case proteus_2.userSettings.RF_BeaconFlags:
-                        if (!byte.TryParse(tbProt2USparam.Text, out byte val3)) {
+                        if (!byte.TryParse(tbProt2USparam.Text, out byte beaconFlags)) {
                             _mainForm.outputMessage("Enter a valid beacon flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        pkt = proteus_2.getCmdBeaconFlagSetUS(val3);
+                        pkt = proteus_2.getCmdBeaconFlagSetUS(beaconFlags);
                         break;
 
                     case proteus_2.userSettings.RF_TXPower:
@@ -524,11 +524,11 @@ namespace moduleforms {
                     case proteus_2.userSettings.DIS_Flags:
                         // DIS_Flags allows three characters, so the full byte range 0 to 255 can
                         // be entered, and "256" fails TryParse.
-                        if (!byte.TryParse(tbProt2USparam.Text, out byte val6)) {
+                        if (!byte.TryParse(tbProt2USparam.Text, out byte disFlags)) {
                             _mainForm.outputMessage("Enter a valid device information service flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        pkt = proteus_2.getCmdDisFlagSetUS(val6);
+                        pkt = proteus_2.getCmdDisFlagSetUS(disFlags);
                         break;
 
                     case proteus_2.userSettings.DIS_ManufacturerName:
@@ -554,13 +554,13 @@ namespace moduleforms {
                     case proteus_2.userSettings.RF_Appearance:
                         // ushort accepts 0 to 65535, which fits the five-character MaxLength set
                         // for this setting.
-                        if (!ushort.TryParse(tbProt2USparam.Text, out ushort val7)) {
+                        if (!ushort.TryParse(tbProt2USparam.Text, out ushort appearance)) {
                             _mainForm.outputMessage("Enter a correct appearance value", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        var _val1 = BitConverter.GetBytes(val7);
-                        _val1.Reverse();
-                        pkt = proteus_2.getCmdAppearanceSetUS(_val1);
+                        var appearanceBytes = BitConverter.GetBytes(appearance);
+                        appearanceBytes.Reverse();
+                        pkt = proteus_2.getCmdAppearanceSetUS(appearanceBytes);
 
                         break;
                     case proteus_2.userSettings.RF_SPPBaseUUID:
@@ -601,11 +601,11 @@ namespace moduleforms {
                         pkt = proteus_2.getCmdAdvFlagSetUS(proteus_2.advFlags[cbProt2USparam.SelectedIndex]);
                         break;
                     case proteus_2.userSettings.RF_SecFlagsPerOnly:
-                        if (!byte.TryParse(tbProt2USparam.Text, out byte val8)) {
+                        if (!byte.TryParse(tbProt2USparam.Text, out byte secFlagsPerOnly)) {
                             _mainForm.outputMessage("Enter a valid security flag parameter", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                             return;
                         }
-                        pkt = proteus_2.getCmdSecPerFlagSetUS(val8);
+                        pkt = proteus_2.getCmdSecPerFlagSetUS(secFlagsPerOnly);
 
 
                         break;
