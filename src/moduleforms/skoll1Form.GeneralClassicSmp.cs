@@ -478,92 +478,92 @@ namespace moduleforms
             {
                 case 0: // my gatt
                     {
-                        string primString = "0028";
+                        string primDecl = "0028";
                         string primUUID1 = "1BC5D5A502003D95E51152C30100406E";
-                        string textx = primString + primUUID1;
-                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, (ushort)(textx.Length / 2), textx);
-                        _mainForm.printAndTransmitPacket(x);
+                        string attrData = primDecl + primUUID1;
+                        packet pkt = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, (ushort)(attrData.Length / 2), attrData);
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        string decString = "0328";
+                        string charDecl = "0328";
                         byte charLen = 0x0C;
                         string charProp = "1F00";
                         string charUUID = "1BC5D5A502003D95E51152C30200406E";
-                        textx = decString + charLen.ToString("X2") + charProp + charUUID;
-                        x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, (ushort)(textx.Length / 2), textx);
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x01, 0x8F, 0x0080, "");
-                        _mainForm.printAndTransmitPacket(x);
+                        attrData = charDecl + charLen.ToString("X2") + charProp + charUUID;
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, (ushort)(attrData.Length / 2), attrData);
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x01, 0x8F, 0x0080, "");
+                        _mainForm.printAndTransmitPacket(pkt);
 
                         charLen = 0x10;
                         charProp = "2100"; // notify
                         charUUID = "1BC5D5A502003D95E51152C30300406E";
-                        textx = decString + charLen.ToString("X2") + charProp + charUUID;
-                        x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, (ushort)(textx.Length / 2), textx);
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x01, 0x8B, 0x0080, "");
-                        _mainForm.printAndTransmitPacket(x);
+                        attrData = charDecl + charLen.ToString("X2") + charProp + charUUID;
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, (ushort)(attrData.Length / 2), attrData);
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x01, 0x8B, 0x0080, "");
+                        _mainForm.printAndTransmitPacket(pkt);
 
 
                         // Create cccd for notify characteristics
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
+                        _mainForm.printAndTransmitPacket(pkt);
                     }
                     break;
                 case 1: // Generic GATT
                     {
-                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280018"); // create generic service
-                        _mainForm.printAndTransmitPacket(x);
+                        packet pkt = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280018"); // create generic service
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020300002A"); // create device name characteristics
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x0B, dataLength: 0x0040, data: ""); // Create the device name char
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020300002A"); // create device name characteristics
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x0B, dataLength: 0x0040, data: ""); // Create the device name char
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020500012A"); // create appearance characteristics
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0002, data: ""); // Create the appearance char
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020500012A"); // create appearance characteristics
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0002, data: ""); // Create the appearance char
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020700042A"); // create PPCP
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0008, data: ""); // Create the PPCP char
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020700042A"); // create PPCP
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0008, data: ""); // Create the PPCP char
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020900A62A"); // create Central Address Resolution
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0001, data: ""); // Create the Central Address Resolution
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328020900A62A"); // create Central Address Resolution
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0001, data: ""); // Create the Central Address Resolution
+                        _mainForm.printAndTransmitPacket(pkt);
                     }
                     break;
 
                 case 2: // DIS
                     {
-                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280A18"); // create DIS
-                        _mainForm.printAndTransmitPacket(x);
+                        packet pkt = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280A18"); // create DIS
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328200300262A"); // create Firmware Revision String
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0004, data: ""); // Create the Firmware Revision String char
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328200300262A"); // create Firmware Revision String
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0004, data: ""); // Create the Firmware Revision String char
+                        _mainForm.printAndTransmitPacket(pkt);
 
                         // Create cccd for notify characteristics
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
+                        _mainForm.printAndTransmitPacket(pkt);
                     }
                     break;
                 case 3: // BAS
                     {
-                        packet x = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280F18"); // create BAS
-                        _mainForm.printAndTransmitPacket(x);
+                        packet pkt = skoll_1.getCmdGATTsCreateAttribute(0, 0x02, 0x0004, "00280F18"); // create BAS
+                        _mainForm.printAndTransmitPacket(pkt);
 
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328021800192A"); // create battery level
-                        _mainForm.printAndTransmitPacket(x);
-                        x = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0001, data: ""); // Create the battery level char
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x02, 0x0007, "0328021800192A"); // create battery level
+                        _mainForm.printAndTransmitPacket(pkt);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(attributeType: 0x01, attributePermission: 0x02, dataLength: 0x0001, data: ""); // Create the battery level char
+                        _mainForm.printAndTransmitPacket(pkt);
 
                         // Create cccd for notify characteristics
-                        x = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
-                        _mainForm.printAndTransmitPacket(x);
+                        pkt = skoll_1.getCmdGATTsCreateAttribute(0x00, 0x0A, 0x0004, "02290000");
+                        _mainForm.printAndTransmitPacket(pkt);
                     }
                     break;
                 default:
