@@ -455,12 +455,12 @@ namespace moduleforms
 
         private DalleRex.packet? cmdStephano1SetStationWifiMode()
         {
-            bool p1 = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11b");
-            bool p2 = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11g");
-            bool p3 = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11n");
-            bool p4 = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11LR");
+            bool protocolB = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11b");
+            bool protocolG = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11g");
+            bool protocolN = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11n");
+            bool protocolLR = checkedListBoxStephano1StationModes.CheckedItems.Contains("802.11LR");
 
-            DalleRex.packet protocolsStaCmd = DalleRex.stephano_1.getCmdSetWifiStationProto(p1, p2, p3, p4);
+            DalleRex.packet protocolsStaCmd = DalleRex.stephano_1.getCmdSetWifiStationProto(protocolB, protocolG, protocolN, protocolLR);
 
             return protocolsStaCmd;
         }
@@ -469,12 +469,12 @@ namespace moduleforms
 
         private DalleRex.packet? cmdStephano1SetAPWifiMode()
         {
-            bool p1 = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11b");
-            bool p2 = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11g");
-            bool p3 = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11n");
-            bool p4 = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11LR");
+            bool protocolB = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11b");
+            bool protocolG = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11g");
+            bool protocolN = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11n");
+            bool protocolLR = checkedListBoxStephano1APModes.CheckedItems.Contains("802.11LR");
 
-            DalleRex.packet protocolsAPCmd = DalleRex.stephano_1.getCmdSetWifiAPProto(p1, p2, p3, p4);
+            DalleRex.packet protocolsAPCmd = DalleRex.stephano_1.getCmdSetWifiAPProto(protocolB, protocolG, protocolN, protocolLR);
 
             return protocolsAPCmd;
         }
