@@ -176,103 +176,103 @@ public class telesto3Form : UserControl
         // InitializeComponent must run first, because the dictionary keys are the button instances
         // it creates; a null key would make Add throw.
         InitializeComponent();
-        Dictionary<Button, PacketBuilder> dictionary = new Dictionary<Button, PacketBuilder>();
-        Dictionary<Button, PacketBuilder> dictionary2 = dictionary;
-        Button key = buttonTelestoCmdDataReq;
-        PacketBuilder value = new PacketBuilder();
+        Dictionary<Button, PacketBuilder> builders = new Dictionary<Button, PacketBuilder>();
+        Dictionary<Button, PacketBuilder> buildersForDataReq = builders;
+        Button dataReqButton = buttonTelestoCmdDataReq;
+        PacketBuilder builder = new PacketBuilder();
         // The data buttons are flagged custom because their own Click handlers send a whole paced
         // batch. The builder here only produces the first payload's packet for the hover preview.
-        value.packetFunction = cmdTelestoCmdDataReq;
-        value.customButtonClickHandler = true;
-        dictionary2.Add(key, value);
-        Dictionary<Button, PacketBuilder> dictionary3 = dictionary;
-        Button key2 = buttonTelestoCmdDataExReq;
-        value = new PacketBuilder();
-        value.packetFunction = cmdTelestoCmdDataExReq;
-        value.customButtonClickHandler = true;
-        dictionary3.Add(key2, value);
-        Dictionary<Button, PacketBuilder> dictionary4 = dictionary;
-        Button key3 = buttonTelestoRst;
-        value = new PacketBuilder();
+        builder.packetFunction = cmdTelestoCmdDataReq;
+        builder.customButtonClickHandler = true;
+        buildersForDataReq.Add(dataReqButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForDataExReq = builders;
+        Button dataExReqButton = buttonTelestoCmdDataExReq;
+        builder = new PacketBuilder();
+        builder.packetFunction = cmdTelestoCmdDataExReq;
+        builder.customButtonClickHandler = true;
+        buildersForDataExReq.Add(dataExReqButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForReset = builders;
+        Button resetButton = buttonTelestoRst;
+        builder = new PacketBuilder();
         // Not flagged custom, so the shared MouseClick handler builds and sends this packet
         // directly.
-        value.packetFunction = telesto_3.getCmdReset;
-        dictionary4.Add(key3, value);
-        Dictionary<Button, PacketBuilder> dictionary5 = dictionary;
-        Button key4 = buttonTelestoShutDown;
-        value = new PacketBuilder();
+        builder.packetFunction = telesto_3.getCmdReset;
+        buildersForReset.Add(resetButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForShutDown = builders;
+        Button shutDownButton = buttonTelestoShutDown;
+        builder = new PacketBuilder();
         // Shutdown, standby and set-mode are flagged custom because their Click handlers print a
         // wake-up note or warning after sending.
-        value.packetFunction = telesto_3.getCmdShutDown;
-        value.customButtonClickHandler = true;
-        dictionary5.Add(key4, value);
-        Dictionary<Button, PacketBuilder> dictionary6 = dictionary;
-        Button key5 = buttonTelestoStandby;
-        value = new PacketBuilder();
-        value.packetFunction = telesto_3.getCmdStdBy;
-        value.customButtonClickHandler = true;
-        dictionary6.Add(key5, value);
-        Dictionary<Button, PacketBuilder> dictionary7 = dictionary;
-        Button key6 = buttonTelestoRssi;
-        value = new PacketBuilder();
-        value.packetFunction = telesto_3.getCmdGetRssi;
-        dictionary7.Add(key6, value);
-        Dictionary<Button, PacketBuilder> dictionary8 = dictionary;
-        Button key7 = buttonTelestoFacRst;
-        value = new PacketBuilder();
-        value.packetFunction = telesto_3.getCmdFacRst;
-        dictionary8.Add(key7, value);
-        Dictionary<Button, PacketBuilder> dictionary9 = dictionary;
-        Button key8 = buttonTelestoSetMode;
-        value = new PacketBuilder();
-        value.packetFunction = telesto_3.getCmdSetMode;
-        value.customButtonClickHandler = true;
-        dictionary9.Add(key8, value);
-        Dictionary<Button, PacketBuilder> dictionary10 = dictionary;
-        Button key9 = buttonTelestoRTSetChannel;
-        value = new PacketBuilder();
+        builder.packetFunction = telesto_3.getCmdShutDown;
+        builder.customButtonClickHandler = true;
+        buildersForShutDown.Add(shutDownButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForStandby = builders;
+        Button standbyButton = buttonTelestoStandby;
+        builder = new PacketBuilder();
+        builder.packetFunction = telesto_3.getCmdStdBy;
+        builder.customButtonClickHandler = true;
+        buildersForStandby.Add(standbyButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForRssi = builders;
+        Button rssiButton = buttonTelestoRssi;
+        builder = new PacketBuilder();
+        builder.packetFunction = telesto_3.getCmdGetRssi;
+        buildersForRssi.Add(rssiButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForFactoryReset = builders;
+        Button factoryResetButton = buttonTelestoFacRst;
+        builder = new PacketBuilder();
+        builder.packetFunction = telesto_3.getCmdFacRst;
+        buildersForFactoryReset.Add(factoryResetButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForSetMode = builders;
+        Button setModeButton = buttonTelestoSetMode;
+        builder = new PacketBuilder();
+        builder.packetFunction = telesto_3.getCmdSetMode;
+        builder.customButtonClickHandler = true;
+        buildersForSetMode.Add(setModeButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForRtSetChannel = builders;
+        Button rtSetChannelButton = buttonTelestoRTSetChannel;
+        builder = new PacketBuilder();
         // The runtime-setting builders read their combo box or text box at call time, so the
         // preview and the sent packet both reflect the current input.
-        value.packetFunction = cmdTelestoRTSetChannel;
-        dictionary10.Add(key9, value);
-        Dictionary<Button, PacketBuilder> dictionary11 = dictionary;
-        Button key10 = buttonTelestoRTSetPA;
-        value = new PacketBuilder();
-        value.packetFunction = cmdTelestoRTSetPA;
-        dictionary11.Add(key10, value);
-        Dictionary<Button, PacketBuilder> dictionary12 = dictionary;
-        Button key11 = buttonTelestoRTNetAddr;
-        value = new PacketBuilder();
-        value.packetFunction = cmdTelestoRTNetAddr;
-        dictionary12.Add(key11, value);
-        Dictionary<Button, PacketBuilder> dictionary13 = dictionary;
-        Button key12 = buttonTelestoRTSetAddr;
-        value = new PacketBuilder();
-        value.packetFunction = cmdTelestoRTSetAddr;
-        dictionary13.Add(key12, value);
-        Dictionary<Button, PacketBuilder> dictionary14 = dictionary;
-        Button key13 = buttonTelestoUSGet;
-        value = new PacketBuilder();
-        value.packetFunction = cmdTelestoUSGet;
-        dictionary14.Add(key13, value);
-        Dictionary<Button, PacketBuilder> dictionary15 = dictionary;
-        Button key14 = buttonTelestoUSSet;
-        value = new PacketBuilder();
+        builder.packetFunction = cmdTelestoRTSetChannel;
+        buildersForRtSetChannel.Add(rtSetChannelButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForRtSetPA = builders;
+        Button rtSetPAButton = buttonTelestoRTSetPA;
+        builder = new PacketBuilder();
+        builder.packetFunction = cmdTelestoRTSetPA;
+        buildersForRtSetPA.Add(rtSetPAButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForRtNetAddr = builders;
+        Button rtNetAddrButton = buttonTelestoRTNetAddr;
+        builder = new PacketBuilder();
+        builder.packetFunction = cmdTelestoRTNetAddr;
+        buildersForRtNetAddr.Add(rtNetAddrButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForRtSetAddr = builders;
+        Button rtSetAddrButton = buttonTelestoRTSetAddr;
+        builder = new PacketBuilder();
+        builder.packetFunction = cmdTelestoRTSetAddr;
+        buildersForRtSetAddr.Add(rtSetAddrButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForUsGet = builders;
+        Button usGetButton = buttonTelestoUSGet;
+        builder = new PacketBuilder();
+        builder.packetFunction = cmdTelestoUSGet;
+        buildersForUsGet.Add(usGetButton, builder);
+        Dictionary<Button, PacketBuilder> buildersForUsSet = builders;
+        Button usSetButton = buttonTelestoUSSet;
+        builder = new PacketBuilder();
         // Set is custom because its handler adds the OpMode warning and the reset reminder; Get
         // goes through the shared click handler.
-        value.packetFunction = cmdTelestoUSSet;
-        value.customButtonClickHandler = true;
-        dictionary15.Add(key14, value);
-        buttonPacketBuilder = dictionary;
+        builder.packetFunction = cmdTelestoUSSet;
+        builder.customButtonClickHandler = true;
+        buildersForUsSet.Add(usSetButton, builder);
+        buttonPacketBuilder = builders;
         // Every button gets a preview on enter and a clear on leave. Only buttons without their
         // own Click handler also get MouseClick, so no button sends twice.
-        foreach (KeyValuePair<Button, PacketBuilder> item in buttonPacketBuilder)
+        foreach (KeyValuePair<Button, PacketBuilder> entry in buttonPacketBuilder)
         {
-            Button key15;
-            PacketBuilder value2;
-            item.Deconstruct(out key15, out value2);
-            Button button = key15;
-            PacketBuilder packetBuilder = value2;
+            Button entryButton;
+            PacketBuilder entryBuilder;
+            entry.Deconstruct(out entryButton, out entryBuilder);
+            Button button = entryButton;
+            PacketBuilder packetBuilder = entryBuilder;
             button.MouseEnter += button_MouseEnter;
             button.MouseLeave += button_MouseLeave;
             if (!packetBuilder.customButtonClickHandler)
@@ -315,12 +315,12 @@ public class telesto3Form : UserControl
         cbTelestoRTPower.SelectedIndex = 14;
         // Names are sorted alphabetically for display. The handlers parse the selected text back
         // with Enum.TryParse, so list order never affects the value used.
-        string[] array = Enum.GetNames(typeof(telesto_3.userSettings));
-        Array.Sort(array);
+        string[] settingNames = Enum.GetNames(typeof(telesto_3.userSettings));
+        Array.Sort(settingNames);
         // Binding the array replaces the list and selects its first name. The selection change
         // runs cbTelestoUserSettings_SelectedIndexChanged, which sets up the parameter controls
         // for that setting.
-        cbTelestoUserSettings.DataSource = array;
+        cbTelestoUserSettings.DataSource = settingNames;
         cbTelestoDataAddrMode.Items.Clear();
         for (int k = 0; k < telesto_3.addressingModes.Length; k++)
         {
@@ -390,12 +390,12 @@ public class telesto3Form : UserControl
     /// </summary>
     private packet cmdTelestoRTNetAddr()
     {
-        if (!byte.TryParse(tbTelestoRTNetId.Text, out var result))
+        if (!byte.TryParse(tbTelestoRTNetId.Text, out var netId))
         {
             throw new Exception("Enter valid net ID (0 - 255)");
         }
 
-        return telesto_3.getRTSetNetID(result);
+        return telesto_3.getRTSetNetID(netId);
     }
 
     /// <summary>
@@ -405,27 +405,27 @@ public class telesto3Form : UserControl
     /// </summary>
     private packet cmdTelestoRTSetAddr()
     {
-        packet result2;
-        if (!byte.TryParse(tbTelestoRTDestAddr.Text, out var result))
+        packet packet;
+        if (!byte.TryParse(tbTelestoRTDestAddr.Text, out var addr8))
         {
-            ushort result3;
-            if (!ushort.TryParse(tbTelestoRTDestAddr.Text, out result3))
+            ushort addr16;
+            if (!ushort.TryParse(tbTelestoRTDestAddr.Text, out addr16))
             {
                 throw new Exception("Enter valid destination address (0-65535)");
             }
 
-            byte[] array = BitConverter.GetBytes(result3);
-            array.Reverse();
-            result2 = telesto_3.getRTSetDestAddr(2, array);
+            byte[] addrBytes = BitConverter.GetBytes(addr16);
+            addrBytes.Reverse();
+            packet = telesto_3.getRTSetDestAddr(2, addrBytes);
         }
         else
         {
             // The payload is always two bytes long; the second stays zero for a one-byte address.
-            byte[] payload = new byte[2] { result, 0 };
-            result2 = telesto_3.getRTSetDestAddr(1, payload);
+            byte[] payload = new byte[2] { addr8, 0 };
+            packet = telesto_3.getRTSetDestAddr(1, payload);
         }
 
-        return result2;
+        return packet;
     }
 
     /// <summary>
@@ -444,12 +444,12 @@ public class telesto3Form : UserControl
         cbTelestoUSparam.Items.Clear();
         // SelectedItem is null when nothing is selected. The ?. operator then passes null,
         // TryParse fails, and the method returns with everything disabled.
-        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var result))
+        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var setting))
         {
             return;
         }
 
-        switch (result)
+        switch (setting)
         {
             case telesto_3.userSettings.UART_Baudrate:
                 {
@@ -537,9 +537,9 @@ public class telesto3Form : UserControl
                 }
             case telesto_3.userSettings.MAC_DefaultAddressMode:
                 {
-                    for (int num = 0; num < telesto_3.addressingModes.Length; num++)
+                    for (int i = 0; i < telesto_3.addressingModes.Length; i++)
                     {
-                        cbTelestoUSparam.Items.Add(telesto_3.addressingModes[num]);
+                        cbTelestoUSparam.Items.Add(telesto_3.addressingModes[i]);
                     }
 
                     cbTelestoUSparam.Enabled = true;
@@ -620,9 +620,9 @@ public class telesto3Form : UserControl
             // cmdTelestoUSSet accepts only 0 or 16.
             case telesto_3.userSettings.OpMode:
                 {
-                    for (int num3 = 0; num3 < telesto_3.opmodes.Length; num3++)
+                    for (int i = 0; i < telesto_3.opmodes.Length; i++)
                     {
-                        cbTelestoUSparam.Items.Add(telesto_3.opmodes[num3]);
+                        cbTelestoUSparam.Items.Add(telesto_3.opmodes[i]);
                     }
 
                     cbTelestoUSparam.SelectedIndex = 0;
@@ -693,12 +693,12 @@ public class telesto3Form : UserControl
     /// </summary>
     private packet cmdTelestoUSGet()
     {
-        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var result))
+        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var setting))
         {
             throw new Exception("Invalid user setting");
         }
 
-        return telesto_3.getUserSetting(result);
+        return telesto_3.getUserSetting(setting);
     }
 
     /// <summary>
@@ -708,32 +708,32 @@ public class telesto3Form : UserControl
     /// </summary>
     private packet cmdTelestoUSSet()
     {
-        packet result3 = null;
-        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var result))
+        packet packet = null;
+        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var setting))
         {
             throw new Exception("Invalid user setting");
         }
 
-        switch (result)
+        switch (setting)
         {
             case telesto_3.userSettings.UART_Baudrate:
                 {
                     // Sends the raw BitConverter bytes of the chosen baudRates entry; the byte
                     // count follows that array's element type. The combo index is valid because
                     // the list was copied from the same array.
-                    result3 = telesto_3.getUSsetBaudRate(BitConverter.GetBytes(telesto_3.baudRates[cbTelestoUSparam.SelectedIndex]));
+                    packet = telesto_3.getUSsetBaudRate(BitConverter.GetBytes(telesto_3.baudRates[cbTelestoUSparam.SelectedIndex]));
                     break;
                 }
             case telesto_3.userSettings.UART_Timeout:
                 {
                     // "5" to "255" pass. "4" fails the lower bound, and "256" fails the byte parse
                     // itself.
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2) || result2 < 5)
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue) || parsedValue < 5)
                     {
                         throw new Exception("Enter valid UART timeout (5-255)");
                     }
 
-                    result3 = telesto_3.getUSsetUartTimeout(result2);
+                    packet = telesto_3.getUSsetUartTimeout(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.UART_ETX_Character0:
@@ -750,7 +750,7 @@ public class telesto3Form : UserControl
                         throw new Exception("Enter a valid 2 or 4 byte hex sequence");
                     }
 
-                    result3 = telesto_3.getUSsetUartEtxCharacter0(utilities_csharp.general.ascii_hex.Hex2Hex(tbTelestoUSparam.Text));
+                    packet = telesto_3.getUSsetUartEtxCharacter0(utilities_csharp.general.ascii_hex.Hex2Hex(tbTelestoUSparam.Text));
                     break;
                 }
             case telesto_3.userSettings.UART_ETX_Character1:
@@ -767,13 +767,13 @@ public class telesto3Form : UserControl
 
                     // Exactly two hex characters are required and only the first converted byte is
                     // sent. The length check rejects an empty conversion result.
-                    byte[] array = utilities_csharp.general.ascii_hex.Hex2Hex(tbTelestoUSparam.Text);
-                    if (array.Length < 1)
+                    byte[] etxBytes = utilities_csharp.general.ascii_hex.Hex2Hex(tbTelestoUSparam.Text);
+                    if (etxBytes.Length < 1)
                     {
                         throw new Exception("Enter a valid 2 byte hex sequence");
                     }
 
-                    result3 = telesto_3.getUSsetUartEtxCharacter1(array[0]);
+                    packet = telesto_3.getUSsetUartEtxCharacter1(etxBytes[0]);
                     break;
                 }
             case telesto_3.userSettings.RADIO_DefaultRfProfile:
@@ -781,155 +781,155 @@ public class telesto3Form : UserControl
                     // byte.Parse on the combo's display text throws FormatException or
                     // OverflowException for non-numeric or out-of-range text. The button and hover
                     // handlers catch and show it.
-                    result3 = telesto_3.getUSsetRfProfile(byte.Parse(cbTelestoUSparam.Text, System.Globalization.NumberStyles.Number));
+                    packet = telesto_3.getUSsetRfProfile(byte.Parse(cbTelestoUSparam.Text, System.Globalization.NumberStyles.Number));
                     break;
                 }
             case telesto_3.userSettings.RADIO_DefaultRfTXPower:
                 {
-                    result3 = telesto_3.getUSsetTxPower(byte.Parse(cbTelestoUSparam.Text, System.Globalization.NumberStyles.Number));
+                    packet = telesto_3.getUSsetTxPower(byte.Parse(cbTelestoUSparam.Text, System.Globalization.NumberStyles.Number));
                     break;
                 }
             case telesto_3.userSettings.RADIO_DefaultRfChannel:
                 {
-                    if (!byte.TryParse(cbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(cbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter valid channel");
                     }
 
-                    result3 = telesto_3.getUSsetRfChannel(result2);
+                    packet = telesto_3.getUSsetRfChannel(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.MAC_DefaultAddressMode:
                 {
-                    result3 = telesto_3.getUSsetAddrMode(byte.Parse(cbTelestoUSparam.Text, System.Globalization.NumberStyles.Number));
+                    packet = telesto_3.getUSsetAddrMode(byte.Parse(cbTelestoUSparam.Text, System.Globalization.NumberStyles.Number));
                     break;
                 }
             case telesto_3.userSettings.MAC_NumRetrys:
                 {
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter valid number of retries (0-255)");
                     }
 
-                    result3 = telesto_3.getUSsetRetries(result2);
+                    packet = telesto_3.getUSsetRetries(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.MAC_DefaultDestNetID:
                 {
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter valid destination network Address (0-255)");
                     }
 
-                    result3 = telesto_3.getUSsetDestNetID(result2);
+                    packet = telesto_3.getUSsetDestNetID(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.MAC_DefaultDestAddr:
                 {
-                    byte[] array2 = new byte[2];
+                    byte[] addrBytes = new byte[2];
                     // Index 0 selects a one-byte address, parsed straight into the first element
                     // while the second stays zero, mirroring cmdTelestoRTSetAddr.
                     if (cbTelestoUSparam.SelectedIndex == 0)
                     {
-                        if (!byte.TryParse(tbTelestoUSparam.Text, out array2[0]))
+                        if (!byte.TryParse(tbTelestoUSparam.Text, out addrBytes[0]))
                         {
                             throw new Exception("Enter valid destination address (0-255)");
                         }
 
-                        result3 = telesto_3.getUSsetDestAddr(1, array2);
+                        packet = telesto_3.getUSsetDestAddr(1, addrBytes);
                     }
                     else
                     {
                         // Other indices take a ushort "0" to "65535" and send its two BitConverter
                         // bytes with length 2.
-                        if (!ushort.TryParse(tbTelestoUSparam.Text, out var result2))
+                        if (!ushort.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                         {
                             throw new Exception("Enter valid destination address (0-65535)");
                         }
 
-                        array2 = BitConverter.GetBytes(result2);
-                        array2.Reverse();
-                        result3 = telesto_3.getUSsetDestAddr(2, array2);
+                        addrBytes = BitConverter.GetBytes(parsedValue);
+                        addrBytes.Reverse();
+                        packet = telesto_3.getUSsetDestAddr(2, addrBytes);
                     }
 
                     break;
                 }
             case telesto_3.userSettings.MAC_SourceNetID:
                 {
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter valid source network ID (0-255)");
                     }
 
-                    result3 = telesto_3.getUSsetSrcNetID(result2);
+                    packet = telesto_3.getUSsetSrcNetID(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.OpMode:
                 {
-                    if (!byte.TryParse(cbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(cbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter valid value: 0 or 16");
                     }
 
                     // Only 0 and 16 are accepted; any other byte, such as 1, throws.
-                    if (result2 != 0 && result2 != 16)
+                    if (parsedValue != 0 && parsedValue != 16)
                     {
                         throw new Exception("Enter valid value: 0 or 16");
                     }
 
-                    result3 = telesto_3.getUSsetOpMode(result2);
+                    packet = telesto_3.getUSsetOpMode(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.OpModeFlags:
                 {
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter valid value");
                     }
 
-                    result3 = telesto_3.getUSsetOpModeFlags(result2);
+                    packet = telesto_3.getUSsetOpModeFlags(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.MAC_SourceAddr:
                 {
-                    byte[] array2 = new byte[2];
+                    byte[] addrBytes = new byte[2];
                     if (cbTelestoUSparam.SelectedIndex == 0)
                     {
-                        if (!byte.TryParse(tbTelestoUSparam.Text, out array2[0]))
+                        if (!byte.TryParse(tbTelestoUSparam.Text, out addrBytes[0]))
                         {
                             throw new Exception("Enter valid source address (0-255)");
                         }
 
-                        result3 = telesto_3.getUSsetSrcAddr(1, array2);
+                        packet = telesto_3.getUSsetSrcAddr(1, addrBytes);
                     }
                     else
                     {
-                        if (!ushort.TryParse(tbTelestoUSparam.Text, out var result2))
+                        if (!ushort.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                         {
                             throw new Exception("Enter valid source address (0-65535)");
                         }
 
-                        array2 = BitConverter.GetBytes(result2);
-                        array2.Reverse();
-                        result3 = telesto_3.getUSsetSrcAddr(2, array2);
+                        addrBytes = BitConverter.GetBytes(parsedValue);
+                        addrBytes.Reverse();
+                        packet = telesto_3.getUSsetSrcAddr(2, addrBytes);
                     }
 
                     break;
                 }
             case telesto_3.userSettings.CfgFlags:
                 {
-                    if (!ushort.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!ushort.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Invalid cfg flag value");
                     }
 
                     // The mask 0xFC tests bits 2 to 7. Values 0 to 3 pass and 4 is rejected. Bits
                     // above 7 are not tested, so 256 passes.
-                    if ((result2 & 0xFC) == 0)
+                    if ((parsedValue & 0xFC) == 0)
                     {
-                        byte[] array3 = BitConverter.GetBytes(result2);
-                        array3.Reverse();
-                        result3 = telesto_3.getUSsetCfgFlags(array3);
+                        byte[] flagBytes = BitConverter.GetBytes(parsedValue);
+                        flagBytes.Reverse();
+                        packet = telesto_3.getUSsetCfgFlags(flagBytes);
                     }
                     else
                     {
@@ -940,17 +940,17 @@ public class telesto3Form : UserControl
                 }
             case telesto_3.userSettings.RpFlags:
                 {
-                    if (!ushort.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!ushort.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Invalid RP flag value");
                     }
 
                     // Only 0 and 1 are accepted; 2 or more throws.
-                    if (result2 == 0 || result2 == 1)
+                    if (parsedValue == 0 || parsedValue == 1)
                     {
-                        byte[] array3 = BitConverter.GetBytes(result2);
-                        array3.Reverse();
-                        result3 = telesto_3.getUSsetRpFlags(array3);
+                        byte[] flagBytes = BitConverter.GetBytes(parsedValue);
+                        flagBytes.Reverse();
+                        packet = telesto_3.getUSsetRpFlags(flagBytes);
                     }
                     else
                     {
@@ -961,23 +961,23 @@ public class telesto3Form : UserControl
                 }
             case telesto_3.userSettings.RP_NumSlots:
                 {
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2))
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue))
                     {
                         throw new Exception("Enter a valid repeater slot value (0-255)");
                     }
 
-                    result3 = telesto_3.getUSsetRpSlots(result2);
+                    packet = telesto_3.getUSsetRpSlots(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.LBT_ObservationPeriod:
                 {
                     // 0 to 15 pass; 16 is rejected by the range test.
-                    if (!byte.TryParse(tbTelestoUSparam.Text, out var result2) || result2 > 15)
+                    if (!byte.TryParse(tbTelestoUSparam.Text, out var parsedValue) || parsedValue > 15)
                     {
                         throw new Exception("Enter a valid LBT observation period value (0-15)");
                     }
 
-                    result3 = telesto_3.getUSsetLBTObservationPeriod(result2);
+                    packet = telesto_3.getUSsetLBTObservationPeriod(parsedValue);
                     break;
                 }
             case telesto_3.userSettings.LBT_Threshold:
@@ -985,19 +985,19 @@ public class telesto3Form : UserControl
                     // Parsed as sbyte so negative text works, then cast to byte as two's
                     // complement. For example, -45 becomes 211 and -100 becomes 156. "-101" fails
                     // the range test and "-200" fails the parse.
-                    if (!sbyte.TryParse(tbTelestoUSparam.Text, out var result4) || result4 < -100 || result4 > -45)
+                    if (!sbyte.TryParse(tbTelestoUSparam.Text, out var parsedValue) || parsedValue < -100 || parsedValue > -45)
                     {
                         throw new Exception("Enter a valid LBT threshold value (-100 - -45)");
                     }
 
-                    result3 = telesto_3.getUSsetLBTThreshold((byte)result4);
+                    packet = telesto_3.getUSsetLBTThreshold((byte)parsedValue);
                     break;
                 }
             default:
                 throw new Exception("Invalid user setting");
         }
 
-        return result3;
+        return packet;
     }
 
     /// <summary>
@@ -1017,24 +1017,24 @@ public class telesto3Form : UserControl
         }
 
         // The setting is parsed again only to decide whether the transparent-mode warning applies.
-        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var result))
+        if (!Enum.TryParse<telesto_3.userSettings>(cbTelestoUserSettings.SelectedItem?.ToString(), out var setting))
         {
             return;
         }
 
-        switch (result)
+        switch (setting)
         {
             case telesto_3.userSettings.OpMode:
                 {
                     // cmdTelestoUSSet already accepted this text, so the parse yields the same 0
                     // or 16. A value of 0 triggers the warning, and the packet is rebuilt from
                     // that value.
-                    if (byte.TryParse(cbTelestoUSparam.Text, out var result2) && result2 == 0)
+                    if (byte.TryParse(cbTelestoUSparam.Text, out var opMode) && opMode == 0)
                     {
                         _mainForm.outputMessage("Please note: After setting the radio module to transparent mode, it will not communicate with the WE UART Terminal anymore.", GlobalData.GlobalVar.MESSAGE_COLOR_WARNING);
                     }
 
-                    packet = telesto_3.getUSsetOpMode(result2);
+                    packet = telesto_3.getUSsetOpMode(opMode);
                     break;
                 }
             default:
@@ -1052,13 +1052,13 @@ public class telesto3Form : UserControl
     /// </summary>
     private List<packet> generateTelesto3DataReqPackets(List<byte[]> payload)
     {
-        List<packet> list = new List<packet>();
-        foreach (byte[] item in payload)
+        List<packet> packets = new List<packet>();
+        foreach (byte[] data in payload)
         {
-            list.Add(telesto_3.getCmdDataReq(item, (byte)item.Length));
+            packets.Add(telesto_3.getCmdDataReq(data, (byte)data.Length));
         }
 
-        return list;
+        return packets;
     }
 
     /// <summary>
@@ -1139,16 +1139,16 @@ public class telesto3Form : UserControl
     /// </summary>
     private List<packet> generateTelesto3DataExReqPackets(List<byte[]> payload)
     {
-        List<packet> list = new List<packet>();
-        string text = cbTelestoDataChannel.Text;
+        List<packet> packets = new List<packet>();
+        string channelText = cbTelestoDataChannel.Text;
         int selectedIndex = cbTelestoDataAddrMode.SelectedIndex;
-        string text2 = tbTelestoDataDestAddr.Text;
-        string text3 = tbTelestoDataNetID.Text;
+        string destAddrText = tbTelestoDataDestAddr.Text;
+        string netIdText = tbTelestoDataNetID.Text;
         // The channel is parsed from the combo's text; non-numeric text throws FormatException,
         // which the callers show.
-        byte rfChannel = byte.Parse(text, System.Globalization.NumberStyles.Number);
+        byte rfChannel = byte.Parse(channelText, System.Globalization.NumberStyles.Number);
         byte messageFlags = 0;
-        byte[] array = null;
+        byte[] destAddr = null;
         byte addressMode = 0;
         // The combo index becomes addressMode directly. Modes 0 and 1 pass 0 in messageFlags,
         // while modes 2 and 3 parse the net ID into it. An index of -1 matches no case and leaves
@@ -1158,13 +1158,13 @@ public class telesto3Form : UserControl
             case 0:
                 addressMode = 0;
                 messageFlags = 0;
-                array = null;
+                destAddr = null;
                 break;
             case 1:
                 addressMode = 1;
                 messageFlags = 0;
-                array = new byte[1];
-                if (!byte.TryParse(text2, out array[0]))
+                destAddr = new byte[1];
+                if (!byte.TryParse(destAddrText, out destAddr[0]))
                 {
                     throw new Exception("Enter valid destination address (0-255)");
                 }
@@ -1172,8 +1172,8 @@ public class telesto3Form : UserControl
                 break;
             case 2:
                 addressMode = 2;
-                array = new byte[1];
-                if (!byte.TryParse(text2, out array[0]))
+                destAddr = new byte[1];
+                if (!byte.TryParse(destAddrText, out destAddr[0]))
                 {
                     throw new Exception("Enter valid destination address (0-255)");
                 }
@@ -1189,29 +1189,29 @@ public class telesto3Form : UserControl
                     addressMode = 3;
                     // This allocation is replaced by the BitConverter bytes after both the address
                     // and the net ID parse.
-                    array = new byte[2];
-                    if (!ushort.TryParse(text2, out var result2))
+                    destAddr = new byte[2];
+                    if (!ushort.TryParse(destAddrText, out var addr16))
                     {
                         throw new Exception("Enter valid destination address (0-65535)");
                     }
 
-                    if (!byte.TryParse(text3, out messageFlags))
+                    if (!byte.TryParse(netIdText, out messageFlags))
                     {
                         throw new Exception("Enter valid destination net ID (0-255)");
                     }
 
-                    array = BitConverter.GetBytes(result2);
-                    array.Reverse();
+                    destAddr = BitConverter.GetBytes(addr16);
+                    destAddr.Reverse();
                     break;
                 }
         }
 
-        foreach (byte[] item in payload)
+        foreach (byte[] data in payload)
         {
-            list.Add(telesto_3.getCmdDatExReq(item, (byte)item.Length, rfChannel, addressMode, messageFlags, array));
+            packets.Add(telesto_3.getCmdDatExReq(data, (byte)data.Length, rfChannel, addressMode, messageFlags, destAddr));
         }
 
-        return list;
+        return packets;
     }
 
     /// <summary>
@@ -1307,14 +1307,14 @@ public class telesto3Form : UserControl
     /// </summary>
     private void button_MouseEnter(object sender, EventArgs e)
     {
-        if (!(sender is Button key) || !buttonPacketBuilder.TryGetValue(key, out var value))
+        if (!(sender is Button button) || !buttonPacketBuilder.TryGetValue(button, out var builder))
         {
             return;
         }
 
         try
         {
-            _mainForm.commandPreview(value.packetFunction().getString().TrimEnd(), GlobalData.GlobalVar.MESSAGE_COLOR_NORMAL);
+            _mainForm.commandPreview(builder.packetFunction().getString().TrimEnd(), GlobalData.GlobalVar.MESSAGE_COLOR_NORMAL);
         }
         catch (Exception ex)
         {
@@ -1336,14 +1336,14 @@ public class telesto3Form : UserControl
     /// </summary>
     private void button_MouseClick(object sender, EventArgs e)
     {
-        if (!(sender is Button key) || !buttonPacketBuilder.TryGetValue(key, out var value))
+        if (!(sender is Button button) || !buttonPacketBuilder.TryGetValue(button, out var builder))
         {
             return;
         }
 
         try
         {
-            _mainForm.printAndTransmitPacket(value.packetFunction());
+            _mainForm.printAndTransmitPacket(builder.packetFunction());
         }
         catch (Exception ex)
         {
