@@ -317,7 +317,7 @@ namespace DalleRex.Tests
             Tab<ComboBox>("comboBoxStephanoIDownloadFlashSegmentType").SelectedItem = "client_cert";
             Handler("buttonStephano1DownloadDownloadFlashSegment_Click", null);
             Assert.True(WaitFor(() => Log.Contains("client_cert download successfull")), Log);
-            Assert.Contains("AT+SYSFLASH=1,\"client_cert\",0,5", Commands);
+            Assert.True(WaitFor(() => Commands.Contains("AT+SYSFLASH=1,\"client_cert\",0,5")), Commands);
             File.Delete(file);
         }
     }
