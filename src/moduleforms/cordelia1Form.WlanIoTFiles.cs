@@ -621,7 +621,7 @@ namespace moduleforms
                     txData = Convert.ToBase64String(txData).Select(c => (byte)c).ToArray();
                 }
                 args = args + "," + txData.Length.ToString();
-                args = args + "," + Encoding.Default.GetString(txData);
+                args = args + "," + Encoding.GetEncoding("ISO-8859-1").GetString(txData); // one character per byte, so binary data goes out as it is
 
                 _mainForm.printAndTransmitPacket(new AT_Command("FileWrite", args));
             }
@@ -676,7 +676,7 @@ namespace moduleforms
                     {
                         int bytesToSend = Math.Min(chunkSize, totalLength - offset);
                         byte[] chunk = txData.Skip(offset).Take(bytesToSend).ToArray();
-                        string chunkStr = Encoding.Default.GetString(chunk);
+                        string chunkStr = Encoding.GetEncoding("ISO-8859-1").GetString(chunk); // one character per byte, so binary data goes out as it is
                         string arg = $"{fileId},{offset},{dataFormat},{bytesToSend},{chunkStr}";
 
                         await Task.Run(() =>

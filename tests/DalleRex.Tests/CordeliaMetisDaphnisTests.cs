@@ -26,7 +26,9 @@ namespace DalleRex.Tests
         {
             using var link = new ModuleLink("cordelia_1", h => new cordelia_1(h));
             var module = (cordelia_1)link.Module;
-            string text = string.Join("\n", Enumerable.Range(0, 42).Select(_ => general.GetRandomString(23))).Substring(0, 1000);   // lines, LF between them
+            // Lines with LF between them, then the bytes 0x80-0xFF of a binary file, one character a byte as the upload makes them.
+            string text = string.Join("\n", Enumerable.Range(0, 42).Select(_ => general.GetRandomString(23))).Substring(0, 872)
+                + System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(Enumerable.Range(0x80, 128).Select(b => (byte)b).ToArray());
 
             link.Send(new AT_Command("FileOpen", $"data.txt,WRITE|CREATE,{text.Length}"));
             Assert.StartsWith("+FileOpen:", Line(link));

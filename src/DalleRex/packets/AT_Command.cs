@@ -39,9 +39,10 @@ namespace DalleRex
             return line;
         }
 
+        // One byte per character (ISO-8859-1), so a FileWrite's binary data goes out as it is.
         public byte[] getByteArray()
         {
-            return ascii_hex.Ascii2Hex(line);
+            return System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(line);
         }
 
         public Cmd_Format_t getFormat()

@@ -65,7 +65,7 @@ namespace DalleRex
                 list.Add(by);
                 if (list.Count >= 2 && list[list.Count - 2] == 13 && list[list.Count - 1] == 10) //End of a line
                 {
-                    string line = ascii_hex.Hex2Ascii(list.ToArray());
+                    string line = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(list.ToArray()); // a FileRead reply's binary data kept byte for byte
                     list.Clear();
                     if (line == "\r\n")
                         continue;
