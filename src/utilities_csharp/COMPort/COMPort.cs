@@ -288,8 +288,9 @@ namespace utilities_csharp.COMPort
                     catch (System.IO.IOException)
                     {
                     }
-                    catch (TimeoutException)
+                    catch (Exception)
                     {
+                        // A read that timed out, or one that was pending when Close ran; as in the write callback, nothing escapes the pool thread.
                     }
                     finally
                     {
