@@ -851,11 +851,11 @@ namespace moduleforms
             return generateThebe2DataReqPackets(payloads.Take(1).ToList())[0];
         }
         /// <summary>
-        /// Sends every payload in turn on the calling UI thread. It pauses between packets so each
-        /// starts at least pktInterval milliseconds after the previous one, and the first packet
-        /// that returns Error stops the rest.
+        /// Sends every payload in turn on a thread pool thread, so the pauses do not freeze the
+        /// form. It pauses between packets so each starts at least pktInterval milliseconds after
+        /// the previous one, and the first packet that returns Error stops the rest.
         /// </summary>
-        private void buttonThebe2CmdDataReq_Click(object sender, EventArgs e)
+        private async void buttonThebe2CmdDataReq_Click(object sender, EventArgs e)
         {
             List<DalleRex.packet> packets;
             uint pktInterval;
@@ -875,26 +875,28 @@ namespace moduleforms
                 _mainForm.outputMessage(ex.Message, MESSAGE_COLOR_WARNING);
                 return;
             }
-            Stopwatch sw = new Stopwatch();
-            // i counts from 1 so that the comparison with Count below can skip the pause after the
-            // last packet.
-            for (int i = 1; i <= packets.Count(); i++)
+            await Task.Run(() =>
             {
-                sw.Restart();
-                DalleRex.DalleRex.Transmission_Errors retVal = _mainForm.printAndTransmitPacket(packets[i - 1]);
-                sw.Stop();
-                // Only Transmission_Errors.Error ends the loop; every other return value lets
-                // sending continue.
-                if (DalleRex.DalleRex.Transmission_Errors.Error == retVal)
-                    break;
+                Stopwatch sw = new Stopwatch();
+                // i counts from 1 so that the comparison with Count below can skip the pause after the
+                // last packet.
+                for (int i = 1; i <= packets.Count(); i++)
+                {
+                    sw.Restart();
+                    DalleRex.DalleRex.Transmission_Errors retVal = _mainForm.printAndTransmitPacket(packets[i - 1]);
+                    sw.Stop();
+                    // Only Transmission_Errors.Error ends the loop; every other return value lets
+                    // sending continue.
+                    if (DalleRex.DalleRex.Transmission_Errors.Error == retVal)
+                        break;
 
-                // The pause subtracts the time the send took and is floored at zero. With
-                // pktInterval 100 and a 30 ms send it sleeps 70 ms; with a 150 ms send it does not
-                // sleep.
-                if (packets.Count() != i)
-                    System.Threading.Thread.Sleep((int)Math.Max((int)pktInterval - sw.ElapsedMilliseconds, 0));
-            }
-
+                    // The pause subtracts the time the send took and is floored at zero. With
+                    // pktInterval 100 and a 30 ms send it sleeps 70 ms; with a 150 ms send it does not
+                    // sleep.
+                    if (packets.Count() != i)
+                        System.Threading.Thread.Sleep((int)Math.Max((int)pktInterval - sw.ElapsedMilliseconds, 0));
+                }
+            });
         }
 
         /// <summary>

@@ -162,4 +162,22 @@ namespace DalleRex.Tests
         }
         #endregion
     }
+
+    // The Thebe-II tab of the main window, joined to the stand-in.
+    [Collection("WinForms")]
+    public class ThebeFormTests : ModuleTabTests
+    {
+        public ThebeFormTests() : base("Thebe_2", "thebe_2", "thebe2Form1") { }
+
+        [Fact]
+        public void Data_request_batch_is_paced_without_holding_up_the_window()
+        {
+            Get<TextBox>(main, "textBox_DataTransmission_Count").Text = "3";
+            Get<TextBox>(main, "textBox_DataTransmission_Interval").Text = "1000";
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            Handler("buttonThebe2CmdDataReq_Click", null);
+            Assert.True(watch.ElapsedMilliseconds < 1000, $"the click took {watch.ElapsedMilliseconds} ms");
+            Assert.True(WaitFor(() => Commands.Split('\n').Count(l => l.StartsWith("02 01 05 48 65 6C 6C 6F")) == 3), Commands);
+        }
+    }
 }
