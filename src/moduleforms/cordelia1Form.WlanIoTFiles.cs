@@ -648,6 +648,7 @@ namespace moduleforms
                     int fileSize = txData.Length;
                     CurrentFileSize = fileSize.ToString();
                     string fileOpenArg = $"{fileName},WRITE|CREATE,{fileSize}";
+                    textBoxFileID.Text = ""; // an ERROR reply leaves it empty, not an earlier file's ID
                     await Task.Run(() =>
                         _mainForm.printAndTransmitPacket(new AT_Command("FileOpen", fileOpenArg))
                     );
@@ -730,6 +731,7 @@ namespace moduleforms
 
             // Open the file for reading with the retrieved file size
             string fileOpenArg = $"{fileName},READ,{fileSize}";
+            textBoxFileID.Text = ""; // an ERROR reply leaves it empty, not an earlier file's ID
             await Task.Run(() =>
                 _mainForm.printAndTransmitPacket(new AT_Command("FileOpen", fileOpenArg))
             );

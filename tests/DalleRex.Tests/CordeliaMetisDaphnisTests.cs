@@ -182,6 +182,23 @@ namespace DalleRex.Tests
         #endregion
     }
 
+    // The Cordelia-I tab of the main window, joined to the stand-in.
+    [Collection("WinForms")]
+    public class CordeliaFormTests : ModuleTabTests
+    {
+        public CordeliaFormTests() : base("Cordelia_1", "cordelia_1", "cordelia1Form1") { }
+
+        [Fact]
+        public void Dump_of_a_file_the_module_cannot_open_reads_no_file_under_an_earlier_ID()
+        {
+            Tab<TextBox>("textBoxFileID").Text = "1";
+            Tab<TextBox>("textBoxFileName").Text = "missing.txt";
+            Handler("buttonDumpFile_Click", null);
+            Assert.True(WaitFor(() => Log.Contains("File ID not available")), Log);
+            Assert.DoesNotContain("FileRead", Commands);
+        }
+    }
+
     // The Daphnis-I tab of the main window, joined to the stand-in.
     [Collection("WinForms")]
     public class DaphnisFormTests : ModuleTabTests
