@@ -298,7 +298,14 @@ namespace utilities_csharp.COMPort
                     }
                 }, null);
             }).Invoke();
-            done.Wait();
+            try
+            {
+                done.Wait();
+            }
+            catch (ThreadInterruptedException)
+            {
+                done.Wait(); // a DataReceived wake-up that came after Wait; the read is still outstanding
+            }
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
